@@ -1,0 +1,11 @@
+namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
+{
+    /// <summary>
+    /// Lookup keys. An omitted key arrives as 0, since int is not nullable.
+    /// </summary>
+    public class CicloGET
+    {
+        public int cveEmpresa { get; set; }
+        public int cveCiclo { get; set; }
+    }
+}

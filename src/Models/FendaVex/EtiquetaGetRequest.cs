@@ -1,0 +1,14 @@
+namespace DalleTo.SIGAPI.Models.FendaVex
+{
+    /// <summary>
+    /// Label lookup keys by table and destination. Unset keys stay 0.
+    /// </summary>
+    public class EtiquetaGetRequest
+    {
+        public int cveEtiqueta { get; set; }
+        public int cveTabla { get; set; }
+        public int cveDestino { get; set; }
+        public int cveUsuario { get; set; }
+        public int cveEmpresa { get; set; }
+    }
+}
