@@ -1,3 +1,5 @@
+namespace DalleTo.SIGAPI.Models.FendaVex;
+
 /// <summary>
 /// Query filter for freight movements. Every key defaults to 0 and both date strings to null when
 /// the caller leaves them unset. The dates stay text here, so any format rule belongs to whoever

@@ -678,15 +678,15 @@ namespace DalleTo.SIGAPI.Helpers
             Entero = "";
             Influyente = "N";
             //*****  Quita Menos ************
-            if (xTexto2Letras.Substring(1, 1) == "-")
+            if (Mid(xTexto2Letras, 1, 1) == "-")
             {
-                xTexto2Letras = (xTexto2Letras.Substring(2, xTexto2Letras.ToString().Length - 1)).ToString();
+                xTexto2Letras = (Mid(xTexto2Letras, 2, xTexto2Letras.ToString().Length - 1)).ToString();
                 TextoLetras.Append("menos ");
             }
             for (int Decimales = 1; Decimales <= xTexto2Letras.ToString().Length; Decimales++)
             {
-                if (xTexto2Letras.Substring(1, 1) != "0") break;
-                xTexto2Letras = (xTexto2Letras.Substring(2, xTexto2Letras.ToString().Length)).ToString().Trim();
+                if (Mid(xTexto2Letras, 1, 1) != "0") break;
+                xTexto2Letras = (Mid(xTexto2Letras, 2, xTexto2Letras.ToString().Length)).ToString().Trim();
                 if (xTexto2Letras.ToString().Length == 0)
                 {
                     TextoLetras.Clear();
@@ -694,7 +694,7 @@ namespace DalleTo.SIGAPI.Helpers
             }
             for (int indice = 1; indice <= xTexto2Letras.Length; indice++)
             {
-                if (xTexto2Letras.Substring(indice, 1) == ".")
+                if (Mid(xTexto2Letras, indice, 1) == ".")
                 {
                     Influyente = "S";
                 }
@@ -702,17 +702,17 @@ namespace DalleTo.SIGAPI.Helpers
                 {
                     if (Influyente == "N")
                     {
-                        Entero += xTexto2Letras.Substring(indice, 1);
+                        Entero += Mid(xTexto2Letras, indice, 1);
                     }
                     else
                     {
-                        Centavos += xTexto2Letras.Substring(indice, 1);
+                        Centavos += Mid(xTexto2Letras, indice, 1);
                     }
                 }
             }
             Centavos = Centavos.PadRight(2, '0');
             Influyente = "N";
-            if (int.Parse(xTexto2Letras) <= 999999999)
+            if (decimal.Parse(xTexto2Letras) <= 999999999)
             {
                 for (int i = Entero.Length; i >= 1; i += -1)
                 {
@@ -722,10 +722,10 @@ namespace DalleTo.SIGAPI.Helpers
                         case 3:
                         case 6:
                         case 9:
-                            switch (Entero.Substring(X, 1))
+                            switch (Mid(Entero, X, 1))
                             {
                                 case "1":
-                                    if ((Entero.Substring(X + 1, 1) == "0") & (Entero.Substring(X + 2, 1) == "0"))
+                                    if ((Mid(Entero, X + 1, 1) == "0") & (Mid(Entero, X + 2, 1) == "0"))
                                     {
                                         TextoLetras.Append("cien ");
                                     }
@@ -753,50 +753,50 @@ namespace DalleTo.SIGAPI.Helpers
                         case 2:
                         case 5:
                         case 8:
-                            switch (Entero.Substring(X, 1))
+                            switch (Mid(Entero, X, 1))
                             {
                                 case "0":
                                     Influyente = "N";
                                     break;
                                 case "1":
-                                    if (Entero.Substring(X + 1, 1) == "0")
+                                    if (Mid(Entero, X + 1, 1) == "0")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("diez ");
                                     }
-                                    if (Entero.Substring(X + 1, 1) == "1")
+                                    if (Mid(Entero, X + 1, 1) == "1")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("once ");
                                     }
-                                    if (Entero.Substring(X + 1, 1) == "2")
+                                    if (Mid(Entero, X + 1, 1) == "2")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("doce ");
                                     }
-                                    if (Entero.Substring(X + 1, 1) == "3")
+                                    if (Mid(Entero, X + 1, 1) == "3")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("trece ");
                                     }
-                                    if (Entero.Substring(X + 1, 1) == "4")
+                                    if (Mid(Entero, X + 1, 1) == "4")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("catorce ");
                                     }
-                                    if (Entero.Substring(X + 1, 1) == "5")
+                                    if (Mid(Entero, X + 1, 1) == "5")
                                     {
                                         Influyente = "S";
                                         TextoLetras.Append("quince ");
                                     }
-                                    if (Entero.Substring(X + 1, 1).ToEntero() > 5)
+                                    if (Mid(Entero, X + 1, 1).ToEntero() > 5)
                                     {
                                         Influyente = "N";
                                         TextoLetras.Append("dieci");
                                     }
                                     break;
                                 case "2":
-                                    if (Entero.Substring(X + 1, 1) == "0")
+                                    if (Mid(Entero, X + 1, 1) == "0")
                                     {
                                         TextoLetras.Append("veinte ");
                                         Influyente = "S";
@@ -808,7 +808,7 @@ namespace DalleTo.SIGAPI.Helpers
                                     }
                                     break;
                                 case "3":
-                                    if (Entero.Substring(X + 1, 1) == "0")
+                                    if (Mid(Entero, X + 1, 1) == "0")
                                     {
                                         TextoLetras.Append("treinta ");
                                         Influyente = "S";
@@ -820,30 +820,30 @@ namespace DalleTo.SIGAPI.Helpers
                                     }
                                     break;
                                 case "4":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("cuarenta "); Influyente = "S"; } else { TextoLetras.Append("cuarenta y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("cuarenta "); Influyente = "S"; } else { TextoLetras.Append("cuarenta y "); Influyente = "N"; }
                                     break;
                                 case "5":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("cincuenta "); Influyente = "S"; } else { TextoLetras.Append("cincuenta y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("cincuenta "); Influyente = "S"; } else { TextoLetras.Append("cincuenta y "); Influyente = "N"; }
                                     break;
 
                                 case "6":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("sesenta "); Influyente = "S"; } else { TextoLetras.Append("sesenta y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("sesenta "); Influyente = "S"; } else { TextoLetras.Append("sesenta y "); Influyente = "N"; }
                                     break;
                                 case "7":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("setenta "); Influyente = "S"; } else { TextoLetras.Append("setenta y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("setenta "); Influyente = "S"; } else { TextoLetras.Append("setenta y "); Influyente = "N"; }
                                     break;
                                 case "8":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("ochenta "); Influyente = "S"; } else { TextoLetras.Append("ochenta y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("ochenta "); Influyente = "S"; } else { TextoLetras.Append("ochenta y "); Influyente = "N"; }
                                     break;
                                 case "9":
-                                    if (Entero.Substring(X + 1, 1) == "0") { TextoLetras.Append("noventa "); Influyente = "S"; } else { TextoLetras.Append("noventa y "); Influyente = "N"; }
+                                    if (Mid(Entero, X + 1, 1) == "0") { TextoLetras.Append("noventa "); Influyente = "S"; } else { TextoLetras.Append("noventa y "); Influyente = "N"; }
                                     break;
                             }
                             break;
                         case 1:
                         case 4:
                         case 7:
-                            switch (Entero.Substring(X, 1))
+                            switch (Mid(Entero, X, 1))
                             {
                                 case "1":
                                     if (Influyente == "N") { if (i == 1) { TextoLetras.Append("uno "); } else { TextoLetras.Append("un "); } }
@@ -875,25 +875,25 @@ namespace DalleTo.SIGAPI.Helpers
                             }
                             break;
                     }
-                    if ((i == 4) && (((Entero.Substring(4, 1) != "0") | (Entero.Substring(2, 1) != "0"))
-                        | ((Entero.Substring(4, 1) == "0") & ((Entero.Length >= 4) & (Entero.Length <= 6)))
-                        | ((Entero.Substring(5, 1) != "0") & (Entero.Length == 5))
-                        | ((Entero.Substring(6, 1) != "0") & (Entero.Length == 6))
-                        | ((Entero.Substring(5, 1) == "0") & (Entero.Length == 7))
-                        | ((Entero.Substring(5, 1) == "0") & ((Entero.Substring(4, 1) == "0") & (Entero.Length <= 5)))
-                        | ((Entero.Substring(6, 1) == "0") & ((Entero.Substring(5, 1) == "0") & ((Entero.Substring(4, 1) == "0") & (Entero.Length <= 6))))
-                        | ((Entero.Substring(7, 1) == "0") & ((Entero.Substring(6, 1) == "0") & ((Entero.Substring(5, 1) == "0") & ((Entero.Substring(4, 1) == "0") & (Entero.Length < 7)))))
-                        | ((Entero.Substring(8, 1) == "0") & ((Entero.Substring(7, 1) == "0") & ((Entero.Substring(6, 1) == "0") & ((Entero.Substring(5, 1) == "0") & ((Entero.Substring(4, 1) == "0") & (Entero.Length < 8))))))
-                        | ((Entero.Substring(3, 1) != "0") & (Entero.Length == 7))
-                        | ((Entero.Substring(3, 1) != "0") & (Entero.Length == 8))
-                        | ((Entero.Substring(8, 1) == "0") & ((Entero.Substring(8, 1) == "0") & ((Entero.Substring(7, 1) == "0") & ((Entero.Substring(6, 1) == "0") & ((Entero.Substring(5, 1) == "0") & ((Entero.Substring(4, 1) == "0") & (Entero.Length == 9))))))))
+                    if ((i == 4) && (((Mid(Entero, 4, 1) != "0") | (Mid(Entero, 2, 1) != "0"))
+                        | ((Mid(Entero, 4, 1) == "0") & ((Entero.Length >= 4) & (Entero.Length <= 6)))
+                        | ((Mid(Entero, 5, 1) != "0") & (Entero.Length == 5))
+                        | ((Mid(Entero, 6, 1) != "0") & (Entero.Length == 6))
+                        | ((Mid(Entero, 5, 1) == "0") & (Entero.Length == 7))
+                        | ((Mid(Entero, 5, 1) == "0") & ((Mid(Entero, 4, 1) == "0") & (Entero.Length <= 5)))
+                        | ((Mid(Entero, 6, 1) == "0") & ((Mid(Entero, 5, 1) == "0") & ((Mid(Entero, 4, 1) == "0") & (Entero.Length <= 6))))
+                        | ((Mid(Entero, 7, 1) == "0") & ((Mid(Entero, 6, 1) == "0") & ((Mid(Entero, 5, 1) == "0") & ((Mid(Entero, 4, 1) == "0") & (Entero.Length < 7)))))
+                        | ((Mid(Entero, 8, 1) == "0") & ((Mid(Entero, 7, 1) == "0") & ((Mid(Entero, 6, 1) == "0") & ((Mid(Entero, 5, 1) == "0") & ((Mid(Entero, 4, 1) == "0") & (Entero.Length < 8))))))
+                        | ((Mid(Entero, 3, 1) != "0") & (Entero.Length == 7))
+                        | ((Mid(Entero, 3, 1) != "0") & (Entero.Length == 8))
+                        | ((Mid(Entero, 8, 1) == "0") & ((Mid(Entero, 8, 1) == "0") & ((Mid(Entero, 7, 1) == "0") & ((Mid(Entero, 6, 1) == "0") & ((Mid(Entero, 5, 1) == "0") & ((Mid(Entero, 4, 1) == "0") & (Entero.Length == 9))))))))
                    )
                     {
-                        string Lrg = Entero.Substring(2, 6);
-                        if (((Entero.ToString().Length >= 7) & (Lrg == "000000")) | (Entero.Substring(3, 6) == "000000"))
+                        string Lrg = Mid(Entero, 2, 6);
+                        if (((Entero.ToString().Length >= 7) & (Lrg == "000000")) | (Mid(Entero, 3, 6) == "000000"))
                         {
 
-                            if (((Entero.ToString().Length == 7) & (Lrg == "000000")) | (Entero.Substring(3, 6) == "000000"))
+                            if (((Entero.ToString().Length == 7) & (Lrg == "000000")) | (Mid(Entero, 3, 6) == "000000"))
                             {
                                 TextoLetras.Append("de ");
                             }
@@ -906,7 +906,7 @@ namespace DalleTo.SIGAPI.Helpers
                     //************ Algoritmo para saber si lleva millón o millones
                     if (i == 7)
                     {
-                        if (((Entero.Length == 7) & (Entero.Substring(1, 1) == "1")))
+                        if (((Entero.Length == 7) & (Mid(Entero, 1, 1) == "1")))
                         {
                             TextoLetras.Append("millón ");
                         }
@@ -932,8 +932,21 @@ namespace DalleTo.SIGAPI.Helpers
                 xTexto2Letras = string.Empty;
             }
 
-            xTexto2Letras = (xTexto2Letras.Substring(1, 1) + xTexto2Letras.Substring(2, xTexto2Letras.Length)).ToUpper();
+            xTexto2Letras = (Mid(xTexto2Letras, 1, 1) + Mid(xTexto2Letras, 2, xTexto2Letras.Length)).ToUpper();
             return xTexto2Letras;
+        }
+
+        /// <summary>
+        /// Mid de Visual Basic, con el que se escribió Texto2Letras: la posición cuenta desde 1 y
+        /// lo que queda fuera del texto da "".
+        /// </summary>
+        private static string Mid(string Texto, int Inicio, int Longitud)
+        {
+            if (Inicio > Texto.Length)
+            {
+                return "";
+            }
+            return Texto.Substring(Inicio - 1, Math.Min(Longitud, Texto.Length - Inicio + 1));
         }
 
         /// <summary>

@@ -1,13 +1,9 @@
 using DalleTo.SIGAPI.Models;
-using DalleTo.Helpers.Mail;
 using Microsoft.Extensions.Options;
 using MailKit.Net.Smtp;
 using MailKit.Security;
 using MimeKit;
-using DalleTo.Helpers.Exceptions;
-using DalleTo.Helpers.Pdf;
 using System.Security.Cryptography.X509Certificates;
-using DalleTo.Helpers.Archivos;
 
 namespace DalleTo.SIGAPI.Services
 {

@@ -1,12 +1,8 @@
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.Pos;
-using DalleTo.Helpers.Services.Repositories;
-using DalleTo.SIGAPI.Services.Sistema;
 using Microsoft.Extensions.Configuration;
 using System;
 using System.Collections.Generic;
-using DalleTo.Helpers.Constantes;
-using DalleTo.SIGAPI.Helpers.Constantes;
 
 namespace DalleTo.SIGAPI.Services
 {

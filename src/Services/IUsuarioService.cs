@@ -1,15 +1,9 @@
 using DalleTo.SIGAPI.Models.Request;
 using System.Text.Json;
-using DalleTo.Helpers.Constantes;
-using DalleTo.Helpers.Encrypting;
-using DalleTo.Helpers.Services.Repositories;
-using DalleTo.SIGAPI.Helpers.Constantes;
 using DalleTo.SIGAPI.Models;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
-using DalleTo.Helpers.Exceptions;
 using DalleTo.SIGAPI.Models.Sistema.Response;
-using DalleTo.Helpers.NetStandard.ModelsGenerate;
 using DalleTo.SIGAPI.Models.Sistema;
 using DalleTo.SIGAPI.Models.Sistema.Request;
 

@@ -1,4 +1,3 @@
-using DalleTo.Helpers.NetStandard.ModelsGenerate;
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.Ventas.Request;
 using DalleTo.SIGAPI.Models.Ventas.Response;
@@ -7,9 +6,6 @@ using DalleTo.SIGAPI.Models.Vendedores.Response;
 using DalleTo.SIGAPI.Services;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
-using DalleTo.Helpers.Encrypting;
-using DalleTo.Helpers.Exceptions;
-using DalleTo.Helpers.Mail;
 using DalleTo.SIGAPI.Models.Clientes;
 using DalleTo.SIGAPI.Helpers;
 

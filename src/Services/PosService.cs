@@ -5,10 +5,8 @@ using DalleTo.SIGAPI.Data.Pos;
 using DalleTo.SIGAPI.Data.Sistema;
 using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models;
-using DalleTo.SIGAPI.Models.Catalogos.Sistema;
 using DalleTo.SIGAPI.Models.Pos;
 using DalleTo.SIGAPI.Models.ProductosServicios;
-using DalleTo.SIGAPI.Models.Restaurante;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Options;
@@ -24,7 +22,6 @@ using DalleTo.SIGAPI.Data.ProductosServicios;
 using DalleTo.SIGAPI.Data.Clasificacion;
 using DalleTo.SIGAPI.Data.UnidadMedida;
 using DalleTo.SIGAPI.Models.Clasificacion;
-using DalleTo.SIGAPI.Models.Catalogos.UnidadMedida;
 
 namespace DalleTo.SIGAPI.Services
 {

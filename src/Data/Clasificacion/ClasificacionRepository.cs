@@ -1,4 +1,3 @@
-using DalleTo.SIGAPI.Models.Clasificacion.Request;
 using DalleTo.SIGAPI.Models.Clasificacion.Response;
 using System;
 using System.Collections.Generic;

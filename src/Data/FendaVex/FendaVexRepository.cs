@@ -11,6 +11,9 @@ namespace DalleTo.SIGAPI.Data.FendaVex
 {
     public partial class FendaVexRepository : BaseDBConnection
     {
+        public FendaVexRepository(string connectionString)
+            : base(connectionString, Helpers.ModuleError.Default)
+        { }
 
         /// <summary>
         /// Updates a trailer through PA_FendaVex_RemolqueUp and echoes the input back on success. On

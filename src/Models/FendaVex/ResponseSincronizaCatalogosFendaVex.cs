@@ -1,5 +1,6 @@
 using DalleTo.SIGAPI.Models.Agropecuaria.Response;
 using System.Collections.Generic;
+using CuadroModel = DalleTo.SIGAPI.Models.RH.Response.CuadroModel;
 
 namespace DalleTo.SIGAPI.Models.FendaVex
 {

@@ -1,8 +1,6 @@
-using DalleTo.Helpers.Services.Repositories;
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.AF.Request;
 using DalleTo.SIGAPI.Models.AF.Response;
-using DalleTo.SIGAPI.Services.Sistema;
 using Microsoft.Extensions.Configuration;
 using System.Collections.Generic;
 

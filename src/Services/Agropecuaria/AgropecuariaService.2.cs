@@ -3,7 +3,6 @@ using DalleTo.SIGAPI.Data.Agropecuaria;
 using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.Agropecuaria.Embarques;
-using DalleTo.SIGAPI.Models.Facturacion;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Linq;

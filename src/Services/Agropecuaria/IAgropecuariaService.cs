@@ -9,6 +9,13 @@ using DalleTo.SIGAPI.Models.Planeacion.Response;
 using DalleTo.SIGAPI.Models.RH.Request;
 using DalleTo.SIGAPI.Models.RH.Response;
 using System.Collections.Generic;
+using CicloGET = DalleTo.SIGAPI.Models.Agropecuaria.Request.CicloGET;
+using CicloRemove = DalleTo.SIGAPI.Models.Agropecuaria.Request.CicloRemove;
+using CuadroGET = DalleTo.SIGAPI.Models.Agropecuaria.Request.CuadroGET;
+using CultivoGET = DalleTo.SIGAPI.Models.Agropecuaria.Request.CultivoGET;
+using TemporadaGET = DalleTo.SIGAPI.Models.Agropecuaria.Request.TemporadaGET;
+using TemporadaModel = DalleTo.SIGAPI.Models.Agropecuaria.Response.TemporadaModel;
+using ResponseBitacoraPreNominaGet = DalleTo.SIGAPI.Models.Agropecuaria.Request.ResponseBitacoraPreNominaGet;
 
 namespace DalleTo.SIGAPI.Services.Agropecuaria
 {

@@ -2,7 +2,6 @@ using DalleTo.SIGAPI.Models.FendaVex;
 using DalleTo.SIGAPI.Models;
 using System.Collections.Generic;
 using DalleTo.SIGAPI.Helpers;
-using DalleTo.SIGAPI.Models.Reporte;
 using DalleTo.SIGAPI.Models.Sistema;
 using DalleTo.SIGAPI.Data.FendaVex;
 using FletesMovimientoResponse = DalleTo.SIGAPI.Models.FendaVex.FletesMovimientoResponse;

@@ -1,11 +1,9 @@
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.Inventarios.Request;
 using DalleTo.SIGAPI.Models.Inventarios.Response;
-using DalleTo.SIGAPI.Models.ResponseGenerico;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using DalleTo.SIGAPI.Models.FendaVex;
-using DalleTo.SIGAPI.Models.Eventos.Response;
 using DalleTo.SIGAPI.Models.OC.Response;
 
 namespace DalleTo.SIGAPI.Services.Inventarios

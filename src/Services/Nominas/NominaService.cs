@@ -7,7 +7,6 @@ using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models;
 using DalleTo.SIGAPI.Models.Nominas.Request;
 using DalleTo.SIGAPI.Models.Nominas.Response;
-using DalleTo.SIGAPI.Models.Nominas.Tablas;
 using System.Collections.Generic;
 
 namespace DalleTo.SIGAPI.Services.Nominas

@@ -1,5 +1,4 @@
 using System;
-using MelriFen.Utils;
 
 namespace DalleTo.SIGAPI.Models.CRM.Request
 {

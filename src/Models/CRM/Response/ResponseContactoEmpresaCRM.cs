@@ -1,8 +1,4 @@
 using System;
-using MelriFen.Code;
-using MelriFen.Code.Tool;
-using DalleTo.SIGAPI.Models.Almacen.Response;
-using DalleTo.SIGAPI.Models.Despliegue.Response;
 
 namespace DalleTo.SIGAPI.Models.CRM.Response
 {

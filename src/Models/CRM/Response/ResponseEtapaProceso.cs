@@ -1,6 +1,4 @@
 using System;
-using MelriFen.Code;
-using MelriFen.Code.Tool;
 using DalleTo.SIGAPI.Models.CRM.Request;
 
 namespace DalleTo.SIGAPI.Models.CRM.Response

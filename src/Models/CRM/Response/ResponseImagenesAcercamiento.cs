@@ -1,6 +1,4 @@
 using System;
-using MelriFen.Code;
-using MelriFen.Code.Tool;
 
 namespace DalleTo.SIGAPI.Models.CRM.Response
 {

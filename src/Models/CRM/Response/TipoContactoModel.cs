@@ -1,5 +1,3 @@
-using MelriFen.Code;
-using MelriFen.Code.Tool;
 using System;
 
 namespace DalleTo.SIGAPI.Models.CRM.Response

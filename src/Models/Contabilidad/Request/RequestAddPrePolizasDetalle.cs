@@ -1,7 +1,4 @@
 using System;
-using MelriFen.Code;
-using MelriFen.Code.Tool;
-using MelriFen.Utils;
 using System.Transactions;
 
 

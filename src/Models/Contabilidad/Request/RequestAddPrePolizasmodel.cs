@@ -1,11 +1,6 @@
 using System;
-using MelriFen.Code;
-using MelriFen.Code.Tool;
 using DalleTo.SIGAPI.Models.Contabilidad.Response;
-using DalleTo.SIGAPI.Models.General.Response;
-using DalleTo.SIGAPI.Models.Nomina.Response;
 using DalleTo.SIGAPI.Models.OC.Response;
-using MelriFen.Utils;
 using System.Transactions;
 
 

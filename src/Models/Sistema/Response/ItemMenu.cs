@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ServiceModel;
 
 
 namespace DalleTo.SIGAPI.Models.Sistema.Response

@@ -1,0 +1,97 @@
+namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
+{
+    /// <summary>
+    /// Agricultural requests the agricultural service names; no line reads or sets a member of them yet.
+    /// </summary>
+    public class Agro_Transporte_Request
+    {
+    }
+
+    public class Asesor_SupervisionRequest
+    {
+    }
+
+    public class Asesores_Siembra_Request
+    {
+    }
+
+    public class Asesores_SupervisionPsRequest
+    {
+    }
+
+    public class Conceptos_Request
+    {
+    }
+
+    public class CuadroEquipamiento_Request
+    {
+    }
+
+    public class Departamento_Request
+    {
+    }
+
+    public class Origen_Request
+    {
+    }
+
+    public class RequestActividadTipo
+    {
+    }
+
+    public class RequestCantidadOP
+    {
+    }
+
+    public class RequestCotizacion
+    {
+    }
+
+    public class RequestDesarrolloAgronomico
+    {
+    }
+
+    public class RequestEntregaDetalleOP
+    {
+    }
+
+    public class RequestEntregaOP
+    {
+    }
+
+    public class RequestFotoOP
+    {
+    }
+
+    public class RequestInjertoOP
+    {
+    }
+
+    public class RequestMermaOP
+    {
+    }
+
+    public class RequestOrdenProduccion
+    {
+    }
+
+    public class RequestOrdenProduccionBitacora
+    {
+    }
+
+    public class RequestOrdenProduccionDetalle
+    {
+    }
+
+    public class RequestPlagaOP
+    {
+    }
+
+    public class RequestPrograma
+    {
+    }
+
+    public class RequestProgramaSiembra
+    {
+    }
+}

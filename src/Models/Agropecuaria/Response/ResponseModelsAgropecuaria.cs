@@ -1,0 +1,173 @@
+namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
+{
+    /// <summary>
+    /// Agricultural answers the agricultural service names; no line reads or sets a member of them yet.
+    /// </summary>
+    public class ActividadModel
+    {
+    }
+
+    public class AgroValidacionNomModel
+    {
+    }
+
+    public class ArchivoSupervisionModel
+    {
+    }
+
+    public class AgroConceptoModel
+    {
+    }
+
+    public class Agro_Transporte_Response
+    {
+    }
+
+    public class Asesores_SupervisionDetalle_Response
+    {
+    }
+
+    public class Campo_ResponseModel
+    {
+    }
+
+    public class CharolasModel
+    {
+    }
+
+    public class ConceptosPrenominaPartidaGetModel
+    {
+    }
+
+    public class Conceptos_Response
+    {
+    }
+
+    public class CostosIndirectosResponse
+    {
+    }
+
+    public class CuadroEquipamiento_Response
+    {
+    }
+
+    public class CuadrosHistorial_Response
+    {
+    }
+
+    public class CultivoCuadroCosechaGETResponse
+    {
+    }
+
+    public class CultivoCuadroEmpaqueGETResponse
+    {
+    }
+
+    public class CultivosCuadroDetalle_Response
+    {
+    }
+
+    public class CultivosCuadro_Response
+    {
+    }
+
+    public class CultivosVariedad_ResponseModel
+    {
+    }
+
+    public class Departamento_Response
+    {
+    }
+
+    public class Etapa_Response
+    {
+    }
+
+    public class GetMovtosinventarioResponse
+    {
+    }
+
+    public class NaveModel
+    {
+    }
+
+    public class OrigenCultivo_Response
+    {
+    }
+
+    public class Origen_Response
+    {
+    }
+
+    public class PlagasEnfermedades_Response
+    {
+    }
+
+    public class PozoRiegoResponse
+    {
+    }
+
+    public class PozosRiegoControlRiegoResponse
+    {
+    }
+
+    public class PozosRiegoExtraccionResponse
+    {
+    }
+
+    public class ProyeccionSiembraDetalle_Response
+    {
+    }
+
+    public class ResponseActividadTipo
+    {
+    }
+
+    public class ResponseCantidadOP
+    {
+    }
+
+    public class ResponseCotizacion
+    {
+    }
+
+    public class ResponseDesarrolloAgronomico
+    {
+    }
+
+    public class ResponseEntregaDetalleOP
+    {
+    }
+
+    public class ResponseEntregaOP
+    {
+    }
+
+    public class ResponseFotoOP
+    {
+    }
+
+    public class ResponseInjertoOP
+    {
+    }
+
+    public class ResponseMermaOP
+    {
+    }
+
+    public class ResponseOrdenProduccionBitacora
+    {
+    }
+
+    public class ResponsePlagaOP
+    {
+    }
+
+    public class ResponsePrograma
+    {
+    }
+
+    public class ResponseProgramaSiembra
+    {
+    }
+}
