@@ -1,3 +1,4 @@
+using DalleTo.SIGAPI.Models.Acumuladores.Response;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,6 +10,26 @@ namespace DalleTo.SIGAPI.Data.Acumuladores
     {
         public AcumuladorRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
         {
+        }
+
+        public List<ResponseGarantiasDetalleGet> GetGarantiasDetalle(long cveVenta)
+        {
+            List<ResponseGarantiasDetalleGet> result = null;
+            try
+            {
+                DataCommand("PA_Acu_GarantiasDetalleGet", CommandType.StoredProcedure);
+                DbQuery.Parameters.Add(new SqlParameter("@CveVenta", SqlDbType.BigInt) { Value = cveVenta });
+                if (StartConnection())
+                {
+                    result = QueryToList<ResponseGarantiasDetalleGet>();
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
         }
     }
 }

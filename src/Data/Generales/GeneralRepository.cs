@@ -1,3 +1,5 @@
+using DalleTo.SIGAPI.Models.Generales.Request;
+using DalleTo.SIGAPI.Models.Generales.Response;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,6 +11,66 @@ namespace DalleTo.SIGAPI.Data.Generales
     {
         public GeneralRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
         {
+        }
+
+        public List<ResponsePaqueteriasGet> GetGralPaqueterias(long cveEmpresa)
+        {
+            List<ResponsePaqueteriasGet> result = null;
+            try
+            {
+                DataCommand("PA_Gral_PaqueteriasGet", CommandType.StoredProcedure);
+                DbQuery.Parameters.Add(new SqlParameter("@CveEmpresa", SqlDbType.BigInt) { Value = cveEmpresa });
+                if (StartConnection())
+                {
+                    result = QueryToList<ResponsePaqueteriasGet>();
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
+        }
+
+        public long AddPaqueteriasGuias(RequestPaqueteriasGuiasAdd request)
+        {
+            long result = 0;
+            try
+            {
+                DataCommand("PA_Gral_PaqueteriasGuiasAdd", CommandType.StoredProcedure);
+                AddParameters(request);
+                if (StartConnection())
+                {
+                    result = QueryToIdentity();
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
+        }
+
+        public bool AddPaqueteriasGuiasDetalles(RequestPaqueteriasGuiasDetallesAdd request)
+        {
+            bool result = false;
+            try
+            {
+                DataCommand("PA_Gral_PaqueteriasGuiasDetallesAdd", CommandType.StoredProcedure);
+                AddParameters(request);
+                if (StartConnection())
+                {
+                    result = DbQuery.ExecuteNonQuery() > 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
         }
     }
 }

@@ -1,3 +1,5 @@
+using DalleTo.SIGAPI.Models.ProductosServicios.Request;
+using DalleTo.SIGAPI.Models.ProductosServicios.Response;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,6 +11,26 @@ namespace DalleTo.SIGAPI.Data.ProductosServicios
     {
         public ProductosServiciosRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
         {
+        }
+
+        public List<ResponseProductosServicios> GetPS(RequestProductosServicios request)
+        {
+            List<ResponseProductosServicios> result = null;
+            try
+            {
+                DataCommand("PA_PS_ProductosServiciosGet", CommandType.StoredProcedure);
+                AddParameters(request);
+                if (StartConnection())
+                {
+                    result = QueryToList<ResponseProductosServicios>();
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
         }
     }
 }

@@ -1,3 +1,4 @@
+using DalleTo.SIGAPI.Models.Sistema;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,6 +10,26 @@ namespace DalleTo.SIGAPI.Data.Sistema
     {
         public EmpresaRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
         {
+        }
+
+        public List<EmpresaFuncionalidad> GetEmpresaFuncionalidad(long cveEmpresa)
+        {
+            List<EmpresaFuncionalidad> result = null;
+            try
+            {
+                DataCommand("PA_Sis_EmpresaFuncionalidadGet", CommandType.StoredProcedure);
+                DbQuery.Parameters.Add(new SqlParameter("@CveEmpresa", SqlDbType.BigInt) { Value = cveEmpresa });
+                if (StartConnection())
+                {
+                    result = QueryToList<EmpresaFuncionalidad>();
+                }
+            }
+            catch (Exception ex)
+            {
+                SaveError(ex);
+            }
+            CloseConnection();
+            return result;
         }
     }
 }
