@@ -44,7 +44,8 @@ namespace DalleTo.SIGAPI.Tests
             {
                 ["ConnectionStrings:defaultConnection"] = ConnectionString,
                 ["AppSettings:Secret"] = Secret,
-                ["AppSettings:DirectorioBaseEmpresas"] = empresas
+                ["AppSettings:DirectorioBaseEmpresas"] = empresas,
+                ["Urls"] = "http://127.0.0.1:0"
             };
             factory = new WebApplicationFactory<Program>().WithWebHostBuilder(builder =>
             {
@@ -53,8 +54,14 @@ namespace DalleTo.SIGAPI.Tests
                     builder.UseSetting(setting.Key, setting.Value);
                 }
             });
+            // A real Kestrel port, so that programs outside this process (the time clock) can call it.
+            factory.UseKestrel();
+            factory.StartServer();
             client = factory.CreateClient();
+            BaseUrl = client.BaseAddress.ToString();
         }
+
+        public string BaseUrl { get; }
 
         private readonly HashSet<string> seeded = new HashSet<string>();
 
