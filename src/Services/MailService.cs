@@ -60,11 +60,11 @@ namespace DalleTo.SIGAPI.Services
 
                 if (requestSendMail.De == string.Empty)
                 {
-                    mail.From.Add(new MailboxAddress(requestSendMail.Empresa.SendMail, requestSendMail.Empresa.NombreEmpresa));
+                    mail.From.Add(new MailboxAddress(requestSendMail.Empresa.NombreEmpresa, requestSendMail.Empresa.SendMail));
                 }
                 else
                 {
-                    mail.From.Add(new MailboxAddress(requestSendMail.Empresa.SendMail, requestSendMail.De));
+                    mail.From.Add(new MailboxAddress(requestSendMail.De, requestSendMail.Empresa.SendMail));
                 }
 
 
