@@ -1,6 +1,9 @@
 using DalleTo.SIGAPI.Data;
 using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Services;
+using DalleTo.SIGAPI.Services.Encuestas;
+using DalleTo.SIGAPI.Services.Nominas;
+using DalleTo.SIGAPI.Services.OI;
 using DalleTo.SIGAPI.Services.Planeacion;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -26,6 +29,11 @@ builder.Services.Configure<AppSettings>(builder.Configuration.GetSection("AppSet
 builder.Services.AddDbContext<AppDbContext>();
 builder.Services.AddScoped<IUsuarioService, UsuarioService>();
 builder.Services.AddScoped<IPlaneacionService, PlaneacionService>();
+builder.Services.AddScoped<IPosService, PosService>();
+builder.Services.AddScoped<IEncuestaService, EncuestaService>();
+builder.Services.AddScoped<IOIService, OIService>();
+builder.Services.AddScoped<INominaService, NominaService>();
+builder.Services.AddScoped<IMailService, MailService>();
 
 List<Type> servicios = builder.Services.Select(s => s.ServiceType)
     .Where(t => t.IsInterface && t.Namespace != null && t.Namespace.StartsWith("DalleTo.SIGAPI.Services")).ToList();
