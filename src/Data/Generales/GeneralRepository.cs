@@ -1,3 +1,4 @@
+using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models.Generales.Request;
 using DalleTo.SIGAPI.Models.Generales.Response;
 using System;
@@ -9,9 +10,9 @@ namespace DalleTo.SIGAPI.Data.Generales
 {
     public class GeneralRepository : BaseDBConnection
     {
-        public GeneralRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
-        {
-        }
+        public GeneralRepository(string connectionString)
+            : base(connectionString, ModuleError.Default)
+        { }
 
         public List<ResponsePaqueteriasGet> GetGralPaqueterias(long cveEmpresa)
         {

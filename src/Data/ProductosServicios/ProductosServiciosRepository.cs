@@ -1,3 +1,4 @@
+using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models.ProductosServicios.Request;
 using DalleTo.SIGAPI.Models.ProductosServicios.Response;
 using System;
@@ -9,9 +10,9 @@ namespace DalleTo.SIGAPI.Data.ProductosServicios
 {
     public class ProductosServiciosRepository : BaseDBConnection
     {
-        public ProductosServiciosRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
-        {
-        }
+        public ProductosServiciosRepository(string connectionString)
+            : base(connectionString, ModuleError.Default)
+        { }
 
         public List<ResponseProductosServicios> GetPS(RequestProductosServicios request)
         {

@@ -1,3 +1,4 @@
+using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Models.Sistema;
 using System;
 using System.Collections.Generic;
@@ -8,20 +9,24 @@ namespace DalleTo.SIGAPI.Data.Sistema
 {
     public class EmpresaRepository : BaseDBConnection
     {
-        public EmpresaRepository(string connectionString) : base(connectionString, Helpers.ModuleError.Default)
-        {
-        }
+        public EmpresaRepository(string connectionString)
+            : base(connectionString, ModuleError.Default)
+        { }
 
-        public List<EmpresaFuncionalidad> GetEmpresaFuncionalidad(long cveEmpresa)
+        /// <summary>
+        /// Funcionalidades de la empresa; -1 en cveFuncionalidad las trae todas. Null si falla.
+        /// </summary>
+        public List<EmpresaFuncionalidad> GetEmpresaFuncionalidad(long cveEmpresa, long cveFuncionalidad = -1)
         {
-            List<EmpresaFuncionalidad> result = null;
+            List<EmpresaFuncionalidad> funcionalidades = null;
             try
             {
-                DataCommand("PA_Sis_EmpresaFuncionalidadGet", CommandType.StoredProcedure);
-                DbQuery.Parameters.Add(new SqlParameter("@CveEmpresa", SqlDbType.BigInt) { Value = cveEmpresa });
+                DataCommand("PA_Sis_EmpresasFuncionalidadesGet", CommandType.StoredProcedure);
+                DbQuery.Parameters.Add(new SqlParameter("@CveEmpresa", SqlDbType.Int) { Value = cveEmpresa });
+                DbQuery.Parameters.Add(new SqlParameter("@CveFuncionalidad", SqlDbType.Int) { Value = cveFuncionalidad });
                 if (StartConnection())
                 {
-                    result = QueryToList<EmpresaFuncionalidad>();
+                    funcionalidades = QueryToList<EmpresaFuncionalidad>();
                 }
             }
             catch (Exception ex)
@@ -29,7 +34,7 @@ namespace DalleTo.SIGAPI.Data.Sistema
                 SaveError(ex);
             }
             CloseConnection();
-            return result;
+            return funcionalidades;
         }
     }
 }
