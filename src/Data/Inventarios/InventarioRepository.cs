@@ -332,7 +332,7 @@ namespace DalleTo.SIGAPI.Data.Inventarios
             bool result = false;
             try
             {
-                DataCommand("PA_Inv_SurtidoAlmacenAdd", CommandType.StoredProcedure);
+                DataCommand("PA_Inv_SurtidoAlmacenDetalleAdd", CommandType.StoredProcedure);
                 AddParameters(surtidoAlmacen);
                 if (StartConnection())
                 {
@@ -372,7 +372,7 @@ namespace DalleTo.SIGAPI.Data.Inventarios
             bool result = false;
             try
             {
-                DataCommand("PA_Inv_SurtidoAlmacenRemove", CommandType.StoredProcedure);
+                DataCommand("PA_Inv_SurtidoAlmacenDetalleRemove", CommandType.StoredProcedure);
                 DbQuery.Parameters.Add(new SqlParameter("@CveSurtidoAlmacen", SqlDbType.BigInt) { Value = cveSurtidoAlmacen });
                 if (StartConnection())
                 {
@@ -625,7 +625,7 @@ namespace DalleTo.SIGAPI.Data.Inventarios
             DataTable result = null;
             try
             {
-                DataCommand("PA_Inv_OrdenesdeCorteTraspasosPendientesGet", CommandType.StoredProcedure);
+                DataCommand("PA_Inv_TraspasoOrdenCorteGet", CommandType.StoredProcedure);
                 DbQuery.Parameters.Add(new SqlParameter("@CveOrdendeCorte", SqlDbType.Int) { Value = cveOrdendeCorte });
                 DbQuery.Parameters.Add(new SqlParameter("@CveUsuario", SqlDbType.Int) { Value = cveUsuario });
                 DbQuery.Parameters.Add(new SqlParameter("@CveEmpresa", SqlDbType.Int) { Value = cveEmpresa });
