@@ -98,6 +98,18 @@ namespace DalleTo.Application.Servicio.WCF
             return Response?.Result;
         }
 
+        public List<PersonalChecadorsqliteModel> GetChecadorEmpleado(int CvePersonal = -1, int CveEmpresa = -1, int CveChecador = -1)
+        {
+            List<PersonalChecadorsqliteModel> ldc = null;
+            using (SqlLiteBase db = new SqlLiteBase(""))
+            {
+                UtileriasSqlite usSQLite = new UtileriasSqlite(db);
+                ldc = usSQLite.GETpersonalChecador(CvePersonal, CveEmpresa, CveChecador);
+            }
+
+            return ldc;
+        }
+
         public List<PersonalsqliteModel> GETPersonal(int CveUsuario, int CveEmpresa, int cveSubProyecto)
         {
             string Token = "";

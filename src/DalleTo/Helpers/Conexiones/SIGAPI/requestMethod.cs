@@ -1,7 +1,3 @@
-using DalleTo.SIGAPI.Models;
-using MimeKit.Encodings;
-using Newtonsoft.Json;
-
 namespace DalleTo.Helpers.Conexiones.SIGAPI
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using DalleTo.SIGAPI.Models;
 using System.Collections.Generic;
-using zkemkeeper;
 
 namespace DalleTo.Helpers.Conexiones.ZkTeckoLib
 {
