@@ -288,6 +288,8 @@ namespace DalleTo.Application.Servicio.WCF
                                 });
                             }
                         }
+                        // The links are saved.
+                        return true;
                     }
 
 
