@@ -335,7 +335,7 @@ namespace DalleTo.SIGAPI.Data.RH
             List<ResponseGetPersonalSelect> result = null;
             try
             {
-                DataCommand("PA_RH_PersonalSelectGet", CommandType.StoredProcedure);
+                DataCommand("PA_RH_PersonalCombo", CommandType.StoredProcedure);
                 AddParameters(requestGetPersonal);
 
                 if (StartConnection())
@@ -1528,7 +1528,7 @@ namespace DalleTo.SIGAPI.Data.RH
             bool result = false;
             try
             {
-                DataCommand("PA_RH_AsistenciaFechaRemove", CommandType.StoredProcedure);
+                DataCommand("PA_RH_AsistenciaRemove", CommandType.StoredProcedure);
                 AddParameters(req);
 
                 if (StartConnection())
