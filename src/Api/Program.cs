@@ -5,6 +5,7 @@ using DalleTo.SIGAPI.Services.Encuestas;
 using DalleTo.SIGAPI.Services.Nominas;
 using DalleTo.SIGAPI.Services.OI;
 using DalleTo.SIGAPI.Services.Planeacion;
+using DalleTo.SIGAPI.Services.RH;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
@@ -34,6 +35,7 @@ builder.Services.AddScoped<IEncuestaService, EncuestaService>();
 builder.Services.AddScoped<IOIService, OIService>();
 builder.Services.AddScoped<INominaService, NominaService>();
 builder.Services.AddScoped<IMailService, MailService>();
+builder.Services.AddScoped<IRHService, RHService>();
 
 List<Type> servicios = builder.Services.Select(s => s.ServiceType)
     .Where(t => t.IsInterface && t.Namespace != null && t.Namespace.StartsWith("DalleTo.SIGAPI.Services")).ToList();
@@ -100,7 +102,9 @@ static int Coincidencias(MethodInfo miembro, JToken cuerpo)
 
 static object Argumento(ParameterInfo parametro, int total, JToken cuerpo, IQueryCollection query, Dictionary<string, string> claims)
 {
-    JToken valor = total == 1 && !(Simple(parametro.ParameterType) && cuerpo is JObject)
+    // A bare list (the time clock's posts) goes to the list parameter; the others come from the
+    // query string or the token.
+    JToken valor = (total == 1 && !(Simple(parametro.ParameterType) && cuerpo is JObject)) || (cuerpo is JArray && !Simple(parametro.ParameterType))
         ? cuerpo
         : (cuerpo as JObject)?.GetValue(parametro.Name, StringComparison.OrdinalIgnoreCase);
     if ((valor == null || valor.Type == JTokenType.Null) && Simple(parametro.ParameterType))
