@@ -1,4 +1,6 @@
 using DalleTo.SIGAPI.Helpers;
+using DalleTo.SIGAPI.Models;
+using DalleTo.SIGAPI.Models.RH.Request;
 using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;
@@ -9,6 +11,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -36,7 +39,16 @@ namespace DalleTo.SIGAPI.Tests
                     { 'CveUsuario': 1101, 'Usuario': 'reloj1101', 'Contraseña': '" + "huella".Encripta("DES") + @"', 'Nombre': 'Reloj', 'CveEmpresa': 1100, 'CvePlataforma': 4, 'Estatus': true },
                     { 'CveUsuario': 1102, 'Usuario': 'reloj1102', 'Contraseña': '" + "huella".Encripta("DES") + @"', 'Nombre': 'Reloj', 'CveEmpresa': 1100, 'CvePlataforma': 4, 'Estatus': true } ] },
                 'Sis_Tokens': { 'key': 'CveToken' },
-                'Pla_SubProyectosUsuario': { 'rows': [ { 'CveUsuario': 1102, 'CveSubProyecto': 1150, 'SubProyecto': 'Invernadero', 'CveEmpresa': 1100 } ] }
+                'Pla_SubProyectosUsuario': { 'rows': [ { 'CveUsuario': 1102, 'CveSubProyecto': 1150, 'SubProyecto': 'Invernadero', 'CveEmpresa': 1100 } ] },
+                'RH_Personal': { 'key': 'CvePersonal', 'rows': [
+                    { 'CvePersonal': 1161, 'Codigo': 'R1', 'Nombre': 'Rosa', 'NombreCompleto': 'Rosa Vega', 'CveEstatusPersonal': 1, 'CveEmpresa': 1100, 'CveSubProyecto': 1150, 'Huella': 'previa' },
+                    { 'CvePersonal': 1162, 'Codigo': 'R2', 'Nombre': 'Raul', 'NombreCompleto': 'Raul Soto', 'CveEstatusPersonal': 2, 'CveEmpresa': 1100, 'CveSubProyecto': 1150, 'Huella': '' },
+                    { 'CvePersonal': 1163, 'Codigo': 'R3', 'Nombre': 'Rita', 'NombreCompleto': 'Rita Luna', 'CveEstatusPersonal': 1, 'CveEmpresa': 1100, 'CveSubProyecto': 1151, 'Huella': '' } ] },
+                'RH_Checadores': { 'key': 'cveChecador', 'rows': [
+                    { 'cveChecador': 1170, 'checador': 'Entrada norte', 'cveSubProyecto': 1150, 'iPLocal': '10.0.11.70', 'puerto': '4370', 'fechaIng': '2025-02-03T00:00:00', 'estatus': 1, 'cveEmpresa': 1100 },
+                    { 'cveChecador': 1171, 'checador': 'Comedor', 'cveSubProyecto': 1151, 'estatus': 1, 'cveEmpresa': 1100 } ] },
+                'RH_PersonalChecador': { 'key': 'CvePersonalChecador' },
+                'RH_ChecadorRegistro': { 'key': 'CveChecadorRegistro' }
             }").Replace('\'', '"'));
             checador.Start(api.BaseUrl);
         }
@@ -109,6 +121,67 @@ namespace DalleTo.SIGAPI.Tests
             Assert.Equal("4", V(Assert.Single(uno.Elements()), "id"));
         }
 
+        [Fact]
+        public async Task GETPersonalStoresOnlyTheActivePersonal()
+        {
+            await Login("reloj1102", "huella");
+
+            XElement personal = await Soap("GETPersonal", "<CveUsuario>1102</CveUsuario><CveEmpresa>1100</CveEmpresa><cveSubProyecto>1150</cveSubProyecto>");
+
+            Assert.Equal("Rosa", V(Assert.Single(personal.Elements()), "Nombre"));
+            Dictionary<string, object> local = Assert.Single(Filas("SELECT * FROM Personal WHERE CvePersonal BETWEEN 1160 AND 1169"));
+            Assert.Equal(1161L, local["CvePersonal"]);
+            Assert.Equal("previa", local["Huella"]);
+            Assert.Equal(1150L, local["cveSubProyecto"]);
+        }
+
+        [Fact]
+        public async Task GetChecadoresReplacesTheSubProyectosLocalClocks()
+        {
+            await Login("reloj1102", "huella");
+            Filas("INSERT INTO Checadores (cveChecador, checador, cveSubProyecto) VALUES (1179, 'Vieja', 1150), (1178, 'Otra', 1151)");
+
+            XElement checadores = await Soap("GetChecadores", "<CveUsuario>1102</CveUsuario><cveSubProyecto>1150</cveSubProyecto><CveEmpresa>1100</CveEmpresa>");
+
+            Assert.Equal("Entrada norte", V(Assert.Single(checadores.Elements()), "checador"));
+            Assert.Equal(new object[] { 1170L, 1178L }, Filas("SELECT cveChecador FROM Checadores WHERE cveChecador BETWEEN 1170 AND 1179 ORDER BY cveChecador").Select(f => f["cveChecador"]));
+            Assert.Equal("10.0.11.70", Assert.Single(Filas("SELECT iPLocal FROM Checadores WHERE cveChecador = 1170"))["iPLocal"]);
+        }
+
+        [Fact]
+        public async Task SetEmpleadoHuellaSavesTheFingerprintThroughTheApi()
+        {
+            await Login("reloj1102", "huella");
+            string ns = "DalleTo.SIGAPI.Models.RH.Request";
+
+            Assert.Equal("true", (await Soap("SetEmpleadoHuella", Modelo("perhuella", ns, new { CvePersonal = 1163, CveEmpresa = 1100, CveChecador = 1171, idChecador = 7, CveUsuario = 1102, Huella = "SFVFTExB" }))).Value);
+            Assert.Equal("SFVFTExB", api.Rows("RH_Personal").Single(r => r["CvePersonal"].ToString() == "1163")["Huella"]);
+            // The API finds no such employee: false.
+            Assert.Equal("false", (await Soap("SetEmpleadoHuella", Modelo("perhuella", ns, new { CvePersonal = 1169, CveUsuario = 1102, Huella = "x" }))).Value);
+        }
+
+        /// <summary>
+        /// Nothing in the service calls these two, so RHAPI is taken from DalleTo.exe into this process.
+        /// </summary>
+        [Fact]
+        public void RHAPIListsReachTheApiWithTheTokensCompany()
+        {
+            Type rhApi = Assembly.LoadFrom(checador.Exe).GetType("DalleTo.Application.Conexiones.Api.RHAPI");
+            object rh = Activator.CreateInstance(rhApi, api.BaseUrl, api.Token(1102, 1104));
+
+            ResponseModel<bool> up = (ResponseModel<bool>)rhApi.GetMethod("UpPersonalChecador").Invoke(rh, new object[] { new List<RequestPersonalChecadorUp> { new RequestPersonalChecadorUp { CvePersonal = 1161, cveChecador = 1170, checadorID = 5 } } });
+            Assert.True(up.IsSuccess && up.Result);
+            Assert.Equal(5, Assert.Single(api.Rows("RH_PersonalChecador"), r => r["CveEmpresa"].Equals(1104))["checadorID"]);
+
+            ResponseModel<bool> add = (ResponseModel<bool>)rhApi.GetMethod("AddChecadorRegistro").Invoke(rh, new object[] { new List<RequestAddChecadorRegistro> { new RequestAddChecadorRegistro { CveChecador = 1170, CvePersonal = 1161, ChecadorID = 5, Fecha = new DateTime(2025, 3, 4, 6, 55, 0) } } });
+            Assert.True(add.IsSuccess && add.Result);
+            Assert.Equal(new DateTime(2025, 3, 4, 6, 55, 0), Assert.Single(api.Rows("RH_ChecadorRegistro"), r => r["CveEmpresa"].Equals(1104))["Fecha"]);
+
+            // No API there: the default answer.
+            object sinApi = Activator.CreateInstance(rhApi, "http://127.0.0.1:1/", "");
+            Assert.Null(rhApi.GetMethod("AddChecadorRegistro").Invoke(sinApi, new object[] { new List<RequestAddChecadorRegistro>() }));
+        }
+
         private Task<XElement> Login(string usuario, string password)
         {
             return Soap("Login", Modelo("parames", "DalleTo.SIGAPI.Models.Sistema", new { UserName = usuario, Password = password, CveEmpresa = -1, CvePlataforma = 4 }));
@@ -174,6 +247,8 @@ namespace DalleTo.SIGAPI.Tests
 
             public string Url { get; private set; }
 
+            public string Exe { get; private set; }
+
             public string Db => Path.Combine(carpeta, "UtileriasSQLite.db");
 
             public void Start(string urlApi)
@@ -184,7 +259,7 @@ namespace DalleTo.SIGAPI.Tests
                 }
                 // tests/DalleTo.SIGAPI.Tests/bin/<Configuration>/net10.0/ → src/DalleTo/bin/<Configuration>/net48/DalleTo.exe
                 DirectoryInfo salida = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
-                string exe = Path.Combine(salida.Parent.Parent.Parent.Parent.Parent.FullName, "src", "DalleTo", "bin", salida.Parent.Name, "net48", "DalleTo.exe");
+                string exe = Exe = Path.Combine(salida.Parent.Parent.Parent.Parent.Parent.FullName, "src", "DalleTo", "bin", salida.Parent.Name, "net48", "DalleTo.exe");
                 Assert.True(File.Exists(exe), exe + " is not built");
                 Directory.CreateDirectory(carpeta);
                 TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
