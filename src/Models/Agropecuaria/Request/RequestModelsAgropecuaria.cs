@@ -1,7 +1,8 @@
 namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 {
     /// <summary>
-    /// Agricultural requests the agricultural service names; no line reads or sets a member of them yet.
+    /// Agricultural requests the agricultural service names. No line reads or sets their members: those
+    /// with members take them from the model they mirror, or the key the service's deletes name.
     /// </summary>
     public class Agro_Transporte_Request
     {
@@ -25,6 +26,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 
     public class CuadroEquipamiento_Request
     {
+        public int CveCuadroEquipamiento { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class Departamento_Request

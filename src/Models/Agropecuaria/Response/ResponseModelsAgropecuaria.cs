@@ -1,9 +1,10 @@
 namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 {
     /// <summary>
-    /// Agricultural answers the agricultural service names; no line reads or sets a member of them yet.
+    /// Agricultural answers the agricultural service names. No line reads or sets their members: those
+    /// with members take them from the model they mirror, or the key the service's deletes name.
     /// </summary>
-    public class ActividadModel
+    public class ActividadModel : RH.Response.ActividadModel
     {
     }
 
@@ -49,10 +50,14 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class CuadroEquipamiento_Response
     {
+        public int CveCuadroEquipamiento { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class CuadrosHistorial_Response
     {
+        public int CveCuadroHistorial { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class CultivoCuadroCosechaGETResponse
