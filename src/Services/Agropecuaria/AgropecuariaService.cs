@@ -8,11 +8,13 @@ using DalleTo.SIGAPI.Models.Agropecuaria.Response;
 using DalleTo.SIGAPI.Models.Generales;
 using DalleTo.SIGAPI.Models.Planeacion.Request;
 using DalleTo.SIGAPI.Models.Planeacion.Response;
+using DalleTo.SIGAPI.Models.RH.Response;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Options;
 using System.Collections.Generic;
 using System.Linq;
 using DalleTo.SIGAPI.Models.Agropecuaria.Embarques;
+using ActividadModel = DalleTo.SIGAPI.Models.Agropecuaria.Response.ActividadModel;
 
 namespace DalleTo.SIGAPI.Services.Agropecuaria
 {

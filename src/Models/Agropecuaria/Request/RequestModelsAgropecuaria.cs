@@ -8,7 +8,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
     {
     }
 
-    public class Asesor_SupervisionRequest
+    public class Asesor_SupervisionRequest : Asesores_Supervisor_Request
     {
     }
 
@@ -76,6 +76,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 
     public class RequestOrdenProduccion
     {
+        public int CveOrdenProduccion { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class RequestOrdenProduccionBitacora
@@ -84,6 +86,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 
     public class RequestOrdenProduccionDetalle
     {
+        public int CveOrdenProduccionDetalle { get; set; }
+        public int CveOrdenProduccion { get; set; }
     }
 
     public class RequestPlagaOP

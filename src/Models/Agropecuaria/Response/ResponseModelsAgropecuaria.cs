@@ -24,11 +24,11 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class Asesores_SupervisionDetalle_Response
+    public class Asesores_SupervisionDetalle_Response : Request.Asesores_SupervisorDetalle_Request
     {
     }
 
-    public class Campo_ResponseModel
+    public class Campo_ResponseModel : Request.Campo_RequestModel
     {
     }
 
@@ -70,13 +70,15 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class CultivosCuadroDetalle_Response
     {
+        public int CveCultivoCuadroDetalle { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
-    public class CultivosCuadro_Response
+    public class CultivosCuadro_Response : RH.Response.CultivoCuadroModel
     {
     }
 
-    public class CultivosVariedad_ResponseModel
+    public class CultivosVariedad_ResponseModel : Request.CultivosVariedad_Request
     {
     }
 
@@ -84,7 +86,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class Etapa_Response
+    public class Etapa_Response : Request.EtapaCultivoCuadro_Etapa
     {
     }
 
@@ -96,7 +98,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class OrigenCultivo_Response
+    public class OrigenCultivo_Response : Request.OrigenCultivo_Request
     {
     }
 
@@ -122,6 +124,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class ProyeccionSiembraDetalle_Response
     {
+        public int CveProyeccionSiembraDetalle { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class ResponseActividadTipo
