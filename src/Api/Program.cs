@@ -1,6 +1,7 @@
 using DalleTo.SIGAPI.Data;
 using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Services;
+using DalleTo.SIGAPI.Services.Agropecuaria;
 using DalleTo.SIGAPI.Services.Encuestas;
 using DalleTo.SIGAPI.Services.Nominas;
 using DalleTo.SIGAPI.Services.OI;
@@ -36,6 +37,7 @@ builder.Services.AddScoped<IOIService, OIService>();
 builder.Services.AddScoped<INominaService, NominaService>();
 builder.Services.AddScoped<IMailService, MailService>();
 builder.Services.AddScoped<IRHService, RHService>();
+builder.Services.AddScoped<IAgropecuariaService, AgropecuariaService>();
 
 List<Type> servicios = builder.Services.Select(s => s.ServiceType)
     .Where(t => t.IsInterface && t.Namespace != null && t.Namespace.StartsWith("DalleTo.SIGAPI.Services")).ToList();

@@ -1,9 +1,10 @@
 namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 {
     /// <summary>
-    /// Agricultural answers the agricultural service names; no line reads or sets a member of them yet.
+    /// Agricultural answers the agricultural service names. No line reads or sets their members: those
+    /// with members take them from the model they mirror, or the key the service's deletes name.
     /// </summary>
-    public class ActividadModel
+    public class ActividadModel : RH.Response.ActividadModel
     {
     }
 
@@ -23,11 +24,11 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class Asesores_SupervisionDetalle_Response
+    public class Asesores_SupervisionDetalle_Response : Request.Asesores_SupervisorDetalle_Request
     {
     }
 
-    public class Campo_ResponseModel
+    public class Campo_ResponseModel : Request.Campo_RequestModel
     {
     }
 
@@ -49,10 +50,14 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class CuadroEquipamiento_Response
     {
+        public int CveCuadroEquipamiento { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class CuadrosHistorial_Response
     {
+        public int CveCuadroHistorial { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class CultivoCuadroCosechaGETResponse
@@ -65,13 +70,15 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class CultivosCuadroDetalle_Response
     {
+        public int CveCultivoCuadroDetalle { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
-    public class CultivosCuadro_Response
+    public class CultivosCuadro_Response : RH.Response.CultivoCuadroModel
     {
     }
 
-    public class CultivosVariedad_ResponseModel
+    public class CultivosVariedad_ResponseModel : Request.CultivosVariedad_Request
     {
     }
 
@@ -79,7 +86,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class Etapa_Response
+    public class Etapa_Response : Request.EtapaCultivoCuadro_Etapa
     {
     }
 
@@ -91,7 +98,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class OrigenCultivo_Response
+    public class OrigenCultivo_Response : Request.OrigenCultivo_Request
     {
     }
 
@@ -117,6 +124,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class ProyeccionSiembraDetalle_Response
     {
+        public int CveProyeccionSiembraDetalle { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class ResponseActividadTipo
