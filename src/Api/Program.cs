@@ -3,6 +3,7 @@ using DalleTo.SIGAPI.Helpers;
 using DalleTo.SIGAPI.Services;
 using DalleTo.SIGAPI.Services.Agropecuaria;
 using DalleTo.SIGAPI.Services.Encuestas;
+using DalleTo.SIGAPI.Services.Inventarios;
 using DalleTo.SIGAPI.Services.Nominas;
 using DalleTo.SIGAPI.Services.OI;
 using DalleTo.SIGAPI.Services.Planeacion;
@@ -38,6 +39,7 @@ builder.Services.AddScoped<INominaService, NominaService>();
 builder.Services.AddScoped<IMailService, MailService>();
 builder.Services.AddScoped<IRHService, RHService>();
 builder.Services.AddScoped<IAgropecuariaService, AgropecuariaService>();
+builder.Services.AddScoped<IInventarioService, InventarioService>();
 
 List<Type> servicios = builder.Services.Select(s => s.ServiceType)
     .Where(t => t.IsInterface && t.Namespace != null && t.Namespace.StartsWith("DalleTo.SIGAPI.Services")).ToList();
