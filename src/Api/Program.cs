@@ -96,7 +96,7 @@ static bool Simple(Type tipo)
 static int Coincidencias(MethodInfo miembro, JToken cuerpo)
 {
     ParameterInfo[] parametros = miembro.GetParameters();
-    JToken objeto = parametros.Length == 1 ? cuerpo : (cuerpo as JObject)?.GetValue(parametros[0].Name, StringComparison.OrdinalIgnoreCase);
+    JToken objeto = parametros.Length < 2 ? cuerpo : (cuerpo as JObject)?.GetValue(parametros[0].Name, StringComparison.OrdinalIgnoreCase);
     if (parametros.Length == 0 || !(objeto is JObject propiedades))
     {
         return 0;

@@ -131,6 +131,8 @@ namespace DalleTo.SIGAPI.Tests
             string ajena = new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken(claims: new[] { new System.Security.Claims.Claim("CveUsuario", "999") }));
             Assert.True((bool)(await api.Post("Usuario", "GetByCveUser", null, ajena))["IsSuccess"]);
 
+            // A member without parameters ignores the body.
+            Assert.Equal(HttpStatusCode.OK, (await api.Send("Pos", "GetMonedas", new { })).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await api.Send("Usuario", "NoExiste", new { })).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await api.Send("Nada", "Login", new { })).StatusCode);
         }
