@@ -90,6 +90,21 @@ namespace DalleTo.SIGAPI.Tests
         }
 
         [Fact]
+        public void LogBuilderAppendsToTheModulesDatedLog()
+        {
+            string mensaje = "Prueba de bitácora " + Guid.NewGuid();
+            LogBuilder.ErrorLog(ModuleError.Mail, mensaje);
+            LogBuilder.ErrorLog(ModuleError.Mail, mensaje + " 2");
+
+            string ruta = LogBuilder.GetLogDirectory(ModuleError.Mail);
+            Assert.EndsWith(string.Format("Mail\\log_{0:yyyyMMdd}.txt", DateTime.Now), ruta);
+            string[] lineas = System.IO.File.ReadAllLines(ruta);
+            Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2} ==>Prueba", Array.Find(lineas, l => l.EndsWith(mensaje)));
+            Assert.Contains(mensaje + " 2", lineas[lineas.Length - 1]);
+            Assert.Equal("logs\\log.txt", LogBuilder.GetLogDirectory((ModuleError)99));
+        }
+
+        [Fact]
         public void TimeSpanTravelsAsText()
         {
             var options = new JsonSerializerOptions();
