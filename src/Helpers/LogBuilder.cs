@@ -12,22 +12,22 @@ namespace DalleTo.SIGAPI.Helpers
             switch (module)
             {
                 case ModuleError.Usuarios:
-                    Directorio = $"logs\\usuarios\\log_{Fecha}.txt";
+                    Directorio = $"logs/usuarios/log_{Fecha}.txt";
                     break;
                 case ModuleError.Clientes:
-                    Directorio = $"logs\\clientes\\log_{Fecha}.txt";
+                    Directorio = $"logs/clientes/log_{Fecha}.txt";
                     break;
                 case ModuleError.Ventas:
-                    Directorio = $"logs\\ventas\\log_{Fecha}.txt";
+                    Directorio = $"logs/ventas/log_{Fecha}.txt";
                     break;
                 case ModuleError.Mail:
-                    Directorio = $"logs\\Mail\\log_{Fecha}.txt";
+                    Directorio = $"logs/Mail/log_{Fecha}.txt";
                     break;
                 case ModuleError.Default:
-                    Directorio = $"logs\\log_{Fecha}.txt";
+                    Directorio = $"logs/log_{Fecha}.txt";
                     break;
                 default:
-                    Directorio = @"logs\log.txt";
+                    Directorio = @"logs/log.txt";
                     break;
             }
 
@@ -40,26 +40,26 @@ namespace DalleTo.SIGAPI.Helpers
             try
             {
                 //Crear el directorio si no existe
-                if (!Directory.Exists("logs\\"))
+                if (!Directory.Exists("logs/"))
                 {
-                    Directory.CreateDirectory("logs\\");
+                    Directory.CreateDirectory("logs/");
                 }
 
-                if (!Directory.Exists("logs\\clientes\\"))
+                if (!Directory.Exists("logs/clientes/"))
                 {
-                    Directory.CreateDirectory(@"logs\clientes\");
+                    Directory.CreateDirectory(@"logs/clientes/");
                 }
-                if (!Directory.Exists("logs\\usuarios\\"))
+                if (!Directory.Exists("logs/usuarios/"))
                 {
-                    Directory.CreateDirectory(@"logs\usuarios\");
+                    Directory.CreateDirectory(@"logs/usuarios/");
                 }
-                if (!Directory.Exists("logs\\ventas\\"))
+                if (!Directory.Exists("logs/ventas/"))
                 {
-                    Directory.CreateDirectory(@"logs\ventas\");
+                    Directory.CreateDirectory(@"logs/ventas/");
                 }
-                if (!Directory.Exists("logs\\Mail\\"))
+                if (!Directory.Exists("logs/Mail/"))
                 {
-                    Directory.CreateDirectory(@"logs\Mail\");
+                    Directory.CreateDirectory(@"logs/Mail/");
                 }
 
                 //Creamos la cadena con la fecha y hora en que sucedio el error

@@ -78,6 +78,7 @@ namespace DalleTo.SIGAPI.Tests
             JToken alta = await api.Post("OI", "AddEventoBitacora", evento);
             Assert.True((bool)alta["IsSuccess"], (string)alta["Message"]);
             Assert.Equal(siguiente, (long)alta["Result"]);
+            Assert.Equal(contenido, File.ReadAllBytes(Path.Combine(api.Settings["AppSettings:DirectorioBaseEmpresas"], "7300", "OI", $"OI{siguiente}.txt")));
 
             JToken leido = Assert.Single((await api.Post("OI", "GetAgendaBitacora", new { CveEmpresa = 7300, CveCliente = 7301 }))["Result"]);
             Assert.Equal("Visita", (string)leido["Asunto"]);

@@ -97,11 +97,12 @@ namespace DalleTo.SIGAPI.Tests
             LogBuilder.ErrorLog(ModuleError.Mail, mensaje + " 2");
 
             string ruta = LogBuilder.GetLogDirectory(ModuleError.Mail);
-            Assert.EndsWith(string.Format("Mail\\log_{0:yyyyMMdd}.txt", DateTime.Now), ruta);
+            Assert.Equal(string.Format("logs/Mail/log_{0:yyyyMMdd}.txt", DateTime.Now), ruta);
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine("logs", "Mail", System.IO.Path.GetFileName(ruta))));
             string[] lineas = System.IO.File.ReadAllLines(ruta);
             Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2} ==>Prueba", Array.Find(lineas, l => l.EndsWith(mensaje)));
             Assert.Contains(mensaje + " 2", lineas[lineas.Length - 1]);
-            Assert.Equal("logs\\log.txt", LogBuilder.GetLogDirectory((ModuleError)99));
+            Assert.Equal("logs/log.txt", LogBuilder.GetLogDirectory((ModuleError)99));
         }
 
         [Fact]

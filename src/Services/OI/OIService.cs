@@ -51,7 +51,7 @@ namespace DalleTo.SIGAPI.Services.OI
                 if (empresaValida && !string.IsNullOrEmpty(responseGetAgendaBitacora.Archivo))
                 {
                     // The base directory is joined without a separator, so it must end with one.
-                    string archivoRuta = string.Format("{0}{1}\\{2}\\{3}", _appSettings.DirectorioBaseEmpresas, requestGetAgendaBitacora.CveEmpresa, "OI", responseGetAgendaBitacora.Archivo);
+                    string archivoRuta = string.Format("{0}{1}/{2}/{3}", _appSettings.DirectorioBaseEmpresas, requestGetAgendaBitacora.CveEmpresa, "OI", responseGetAgendaBitacora.Archivo);
 
                     FileInfo fInfo = new FileInfo(archivoRuta);
                     // Entries whose stored file is gone keep BytesArchivo unset instead of failing
@@ -104,14 +104,14 @@ namespace DalleTo.SIGAPI.Services.OI
             // id.
             if (!string.IsNullOrEmpty(requestAddEventoBitacora.Base64StringFile))
             {
-                string carpetaDestino = string.Format("{0}{1}\\{2}", _appSettings.DirectorioBaseEmpresas, requestAddEventoBitacora.CveEmpresa, "OI");
+                string carpetaDestino = string.Format("{0}{1}/{2}", _appSettings.DirectorioBaseEmpresas, requestAddEventoBitacora.CveEmpresa, "OI");
                 if (!Directory.Exists(carpetaDestino))
                 {
                     Directory.CreateDirectory(carpetaDestino);
                 }
 
                 // For id 42 and "acta.pdf" the file becomes "OI42.pdf" in the company's OI folder.
-                File.WriteAllBytes(string.Format("{0}\\{1}.{2}", carpetaDestino, string.Format("OI{0}", oResult), extensionArchivo), Convert.FromBase64String(requestAddEventoBitacora.Base64StringFile));
+                File.WriteAllBytes(string.Format("{0}/{1}.{2}", carpetaDestino, string.Format("OI{0}", oResult), extensionArchivo), Convert.FromBase64String(requestAddEventoBitacora.Base64StringFile));
             }
 
             response.Result = oResult;
