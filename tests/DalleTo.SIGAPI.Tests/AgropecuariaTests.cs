@@ -127,46 +127,70 @@ namespace DalleTo.SIGAPI.Tests
         }
 
         /// <summary>
-        /// These regions' models have no known member, so their calls carry no fields: a row is
-        /// added and listed, but no change or removal can name it.
+        /// These regions' models carry only their key and CveEmpresa: Add answers the new key, Get
+        /// lists the company's rows, Up and Remove name the row by its key, and a second removal finds
+        /// none. A region without Add gets a seeded row; one without Remove fails Up on a missing key.
         /// </summary>
         [Theory]
-        [InlineData("AgroValidacionNomAdd", "AgroValidacionNomGet", "AgroValidacionNomUp", "AgroValidacionNomRemove", "Agro_ValidacionNom")]
-        [InlineData("TransporteAdd", "TransporteGet", "TransporteUpdate", "TransporteDelete", "Agro_Transporte")]
-        [InlineData("PreNominaConceptosAdd", "PreNominaConceptosGet", "PreNominaConceptosUpdate", "PreNominaConceptosDelete", "Agro_PreNominaConceptos")]
-        [InlineData("OrigenAdd", "OrigenGet", "OrigenUpdate", "OrigenDelete", "Agro_Origen")]
-        [InlineData("DepartamentoAdd", "Departamentoget", "DepartamentoUpdate", "DepartamentoDelete", "Agro_Departamento")]
-        [InlineData("PlagasEnfermedadesAdd", "PlagasEnfermedadesGet", "PlagasEnfermedadesUp", "PlagasEnfermedadesRemove", "Agro_PlagasEnfermedades")]
-        [InlineData(null, "AgroConceptoVinculoGet", "AgroConceptoVinculoUp", "AgroConceptoVinculoRemove", "Agro_ConceptoVinculo")]
-        [InlineData("PozoRiegoAdd", "PozoRiegoGet", "PozoRiegoUp", "PozoRiegoRemove", "Agro_PozoRiego")]
-        [InlineData("PozosRiegoControlRiegoOPAdd", "PozosRiegoControlRiegoOPGET", "PozosRiegoControlRiegoOPUp", "PozosRiegoControlRiegoOPRemove", "Agro_PozoRiegoControlRiegoOP")]
-        [InlineData("PozosRiegoControlRiegoAdd", "PozosRiegoControlRiegoGET", "PozosRiegoControlRiegoUp", "PozosRiegoControlRiegoRemove", "Agro_PozoRiegoControlRiego")]
-        [InlineData("PozosRiegoExtraccionAdd", "PozosRiegoExtraccionGet", "PozosRiegoExtraccionUp", "PozosRiegoExtraccionRemove", "Agro_PozoRiegoExtraccion")]
-        [InlineData("OrdenProduccionBitacoraAdd", "OrdenProduccionBitacoraGet", null, null, "Agro_OrdenProduccionBitacora")]
-        [InlineData("DesarrolloAgronomicoAdd", "DesarrolloAgronomicoGet", "DesarrolloAgronomicoUp", "DesarrolloAgronomicoDelete", "Agro_DesarrolloAgronomico")]
-        [InlineData("ProgramaAdd", "ProgramaGet", "ProgramaUp", "ProgramaDelete", "Agro_Programa")]
-        [InlineData("InjertoOPAdd", "InjertoOPGet", "InjertoOPUp", "InjertoOPDelete", "Agro_InjertoOP")]
-        [InlineData("EntregaOPAdd", "EntregaOPGet", "EntregaOPUp", "EntregaOPDelete", "Agro_EntregaOP")]
-        [InlineData("EntregaDetalleOPAdd", "EntregaDetalleOPGet", null, "EntregaDetalleOPDelete", "Agro_EntregaDetalleOP")]
-        [InlineData("FotoOPAdd", "FotoOPGet", "FotoOPUp", "FotoOPDelete", "Agro_FotoOP")]
-        [InlineData("PlagaOPAdd", "PlagaOPGet", "PlagaOPUp", "PlagaOPDelete", "Agro_PlagaOP")]
-        [InlineData("MermaOPAdd", "MermaOPGet", "MermaOPUp", "MermaOPDelete", "Agro_MermaOP")]
-        [InlineData(null, "CharolasGet", "CharolasUp", null, "Agro_Charolas")]
-        public async Task ModelsWithoutMembersAddAndListButNameNoRowToChange(string add, string get, string up, string remove, string tabla)
+        [InlineData("AgroValidacionNomAdd", "AgroValidacionNomGet", "AgroValidacionNomUp", "AgroValidacionNomRemove", "Agro_ValidacionNom", "CveValidacionNom")]
+        [InlineData("TransporteAdd", "TransporteGet", "TransporteUpdate", "TransporteDelete", "Agro_Transporte", "CveTransporte")]
+        [InlineData("PreNominaConceptosAdd", "PreNominaConceptosGet", "PreNominaConceptosUpdate", "PreNominaConceptosDelete", "Agro_PreNominaConceptos", "CveConcepto")]
+        [InlineData("OrigenAdd", "OrigenGet", "OrigenUpdate", "OrigenDelete", "Agro_Origen", "CveOrigen")]
+        [InlineData("DepartamentoAdd", "Departamentoget", "DepartamentoUpdate", "DepartamentoDelete", "Agro_Departamento", "CveDepartamento")]
+        [InlineData("PlagasEnfermedadesAdd", "PlagasEnfermedadesGet", "PlagasEnfermedadesUp", "PlagasEnfermedadesRemove", "Agro_PlagasEnfermedades", "CvePlagaEnfermedad")]
+        [InlineData(null, "AgroConceptoVinculoGet", "AgroConceptoVinculoUp", "AgroConceptoVinculoRemove", "Agro_ConceptoVinculo", "CveConcepto")]
+        [InlineData("PozoRiegoAdd", "PozoRiegoGet", "PozoRiegoUp", "PozoRiegoRemove", "Agro_PozoRiego", "CvePozoRiego")]
+        [InlineData("PozosRiegoControlRiegoOPAdd", "PozosRiegoControlRiegoOPGET", "PozosRiegoControlRiegoOPUp", "PozosRiegoControlRiegoOPRemove", "Agro_PozoRiegoControlRiegoOP", "CvePozoRiegoControlRiego")]
+        [InlineData("PozosRiegoControlRiegoAdd", "PozosRiegoControlRiegoGET", "PozosRiegoControlRiegoUp", "PozosRiegoControlRiegoRemove", "Agro_PozoRiegoControlRiego", "CvePozoRiegoControlRiego")]
+        [InlineData("PozosRiegoExtraccionAdd", "PozosRiegoExtraccionGet", "PozosRiegoExtraccionUp", "PozosRiegoExtraccionRemove", "Agro_PozoRiegoExtraccion", "CvePozoRiegoExtraccion")]
+        [InlineData("OrdenProduccionBitacoraAdd", "OrdenProduccionBitacoraGet", null, null, "Agro_OrdenProduccionBitacora", "CveOrdenProduccionBitacora")]
+        [InlineData("DesarrolloAgronomicoAdd", "DesarrolloAgronomicoGet", "DesarrolloAgronomicoUp", "DesarrolloAgronomicoDelete", "Agro_DesarrolloAgronomico", "CveDesarrolloAgronomico")]
+        [InlineData("ProgramaAdd", "ProgramaGet", "ProgramaUp", "ProgramaDelete", "Agro_Programa", "CvePrograma")]
+        [InlineData("InjertoOPAdd", "InjertoOPGet", "InjertoOPUp", "InjertoOPDelete", "Agro_InjertoOP", "CveInjertoOP")]
+        [InlineData("EntregaOPAdd", "EntregaOPGet", "EntregaOPUp", "EntregaOPDelete", "Agro_EntregaOP", "CveEntregaOP")]
+        [InlineData("EntregaDetalleOPAdd", "EntregaDetalleOPGet", null, "EntregaDetalleOPDelete", "Agro_EntregaDetalleOP", "CveEntregaDetalleOP")]
+        [InlineData("FotoOPAdd", "FotoOPGet", "FotoOPUp", "FotoOPDelete", "Agro_FotoOP", "CveFotoOP")]
+        [InlineData("PlagaOPAdd", "PlagaOPGet", "PlagaOPUp", "PlagaOPDelete", "Agro_PlagaOP", "CvePlagaOP")]
+        [InlineData("MermaOPAdd", "MermaOPGet", "MermaOPUp", "MermaOPDelete", "Agro_MermaOP", "CveMermaOP")]
+        [InlineData(null, "CharolasGet", "CharolasUp", null, "Agro_Charolas", "CveCharola")]
+        public async Task ModelsWithTheirKeyAddListChangeAndRemove(string add, string get, string up, string remove, string tabla, string clave)
         {
-            api.Seed(new JObject { [tabla] = new JObject { ["key"] = "Clave", ["rows"] = new JArray(new JObject { ["Clave"] = 1 }) } }.ToString());
-            if (add != null)
+            long id = 7001;
+            if (add == null)
             {
-                Assert.True(Exito(await Post(add, new { })), add);
+                api.Seed(new JObject { [tabla] = new JObject { ["rows"] = new JArray(new JObject { [clave] = id, ["CveEmpresa"] = Empresa }) } }.ToString());
             }
-            int filas = api.Rows(tabla).Count;
+            else
+            {
+                JToken agregado = await Post(add, new { CveEmpresa = Empresa });
+                Assert.True(Exito(agregado), add);
+                id = api.Rows(tabla).Max(f => Convert.ToInt64(f[clave]));
+                // The new key, where the answer has room for it: Id, an int Result or the model's key.
+                JToken dado = agregado["Id"] ?? agregado["Result"];
+                dado = dado is JArray lista ? lista[0] : dado;
+                dado = dado is JObject modelo ? Campo(modelo, clave) : dado;
+                Assert.True(dado.Type == JTokenType.Boolean || (long)dado == id, add);
+            }
+            Assert.Equal(api.Rows(tabla).Count(f => f["CveEmpresa"].Equals(Empresa)), Filas(await Post(get, new { CveEmpresa = Empresa })).Count);
 
-            Assert.NotEmpty(Filas(await Post(get, new { })));
-            foreach (string metodo in new[] { up, remove }.Where(m => m != null))
+            JObject fila = new JObject { [clave] = id, ["CveEmpresa"] = Empresa };
+            if (up != null)
             {
-                Assert.False(Exito(await Post(metodo, new { })), metodo);
+                Assert.True(Exito(await Post(up, fila)), up);
             }
-            Assert.Equal(filas, api.Rows(tabla).Count);
+            if (remove != null)
+            {
+                Assert.True(Exito(await Post(remove, fila)), remove);
+                Assert.Null(Fila(tabla, clave, id));
+                // A list answer has no failure for a missing row: it comes back empty.
+                JToken otra = await Post(remove, fila);
+                Assert.True(otra["Result"] is JArray vacia ? vacia.Count == 0 : !Exito(otra), remove);
+            }
+            else if (up != null)
+            {
+                fila[clave] = id + 1000;
+                Assert.False(Exito(await Post(up, fila)), up);
+            }
         }
 
         [Theory]

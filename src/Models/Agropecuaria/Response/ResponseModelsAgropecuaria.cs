@@ -2,7 +2,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 {
     /// <summary>
     /// Agricultural answers the agricultural service names. No line reads or sets their members: those
-    /// with members take them from the model they mirror, or the key the service's deletes name.
+    /// with members take them from the model they mirror, or the key the service's deletes name; the
+    /// models that only changes and removals take carry their Cve&lt;Entity&gt; key and CveEmpresa.
     /// </summary>
     public class ActividadModel : RH.Response.ActividadModel
     {
@@ -10,6 +11,8 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class AgroValidacionNomModel
     {
+        public int CveValidacionNom { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class ArchivoSupervisionModel
@@ -18,9 +21,11 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class AgroConceptoModel
     {
+        public int CveConcepto { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
-    public class Agro_Transporte_Response
+    public class Agro_Transporte_Response : Request.Agro_Transporte_Request
     {
     }
 
@@ -34,13 +39,15 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class CharolasModel
     {
+        public int CveCharola { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class ConceptosPrenominaPartidaGetModel
     {
     }
 
-    public class Conceptos_Response
+    public class Conceptos_Response : Request.Conceptos_Request
     {
     }
 
@@ -108,18 +115,26 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class PlagasEnfermedades_Response
     {
+        public int CvePlagaEnfermedad { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class PozoRiegoResponse
     {
+        public int CvePozoRiego { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class PozosRiegoControlRiegoResponse
     {
+        public int CvePozoRiegoControlRiego { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class PozosRiegoExtraccionResponse
     {
+        public int CvePozoRiegoExtraccion { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class ProyeccionSiembraDetalle_Response
