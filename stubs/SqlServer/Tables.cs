@@ -47,6 +47,7 @@ namespace SqlServerStandIn
     {
         public string Name;
         public string Key;
+        public bool EmptyIsValue;    // the seed's "emptyIsValue": its procedures say "any" with -1 only, so "" is a value
         public List<string> Columns = new List<string>();
         public Dictionary<string, ColType> Types = new Dictionary<string, ColType>(StringComparer.OrdinalIgnoreCase);
         public List<Dictionary<string, object>> Rows = new List<Dictionary<string, object>>();
@@ -111,7 +112,7 @@ namespace SqlServerStandIn
             return db;
         }
 
-        /// <summary>Adds tables and rows: { "Table": { "key": "CveX", "rows": [ { ... } ] } }; a row with an existing key replaces it.</summary>
+        /// <summary>Adds tables and rows: { "Table": { "key": "CveX", "emptyIsValue": true, "rows": [ { ... } ] } }; a row with an existing key replaces it.</summary>
         public void Seed(string json)
         {
             using (var doc = JsonDocument.Parse(json))
@@ -125,6 +126,10 @@ namespace SqlServerStandIn
                         if (tp.Value.TryGetProperty("key", out e) && e.ValueKind == JsonValueKind.String)
                         {
                             t.Key = t.EnsureColumn(e.GetString(), null);
+                        }
+                        if (tp.Value.TryGetProperty("emptyIsValue", out e))
+                        {
+                            t.EmptyIsValue = e.ValueKind == JsonValueKind.True;
                         }
                         if (!tp.Value.TryGetProperty("rows", out e) || e.ValueKind != JsonValueKind.Array)
                         {
@@ -332,12 +337,12 @@ namespace SqlServerStandIn
             }
         }
 
-        static RpcParam KeyParam(Table t, List<RpcParam> inputs)
+        static RpcParam KeyParam(Table t, List<RpcParam> inputs, bool required = true)
         {
             string key = (t != null ? t.Key : null) ?? inputs.Where(p => p.Name.StartsWith("Cve", StringComparison.OrdinalIgnoreCase))
                 .Select(p => p.Name).FirstOrDefault();
             var kp = inputs.FirstOrDefault(p => string.Equals(p.Name, key, StringComparison.OrdinalIgnoreCase));
-            if (kp == null)
+            if (kp == null && required)
             {
                 throw new SqlError(50000, "The stand-in found no key parameter" + (key != null ? " @" + key : "") + ".");
             }
@@ -368,17 +373,20 @@ namespace SqlServerStandIn
 
         ProcResult Delete(Table t, List<RpcParam> inputs, List<Action> undo)
         {
-            var kp = KeyParam(t, inputs);
+            var kp = KeyParam(t, inputs, false);
             var res = new ProcResult { CurCmd = 0xC4 };
             if (t == null)
             {
                 return res;
             }
-            string key = t.FindColumn(kp.Name);
+            // Without the key: the rows that all its filters match, as a select takes them; a Cve… column
+            // that the row left at 0 names nothing, as 0 does in a parameter.
+            var filters = kp != null ? new List<RpcParam> { kp } : Filters(t, inputs);
             for (int i = t.Rows.Count - 1; i >= 0; i--)
             {
                 var row = t.Rows[i];
-                if (Equal(t.Get(row, key), kp.Value))
+                if (filters.Count > 0 && filters.All(p => Matches(t, row, p)
+                    || kp == null && p.Name.StartsWith("Cve", StringComparison.OrdinalIgnoreCase) && Equal(t.Get(row, t.FindColumn(p.Name)), 0)))
                 {
                     int at = i;
                     t.Rows.RemoveAt(i);
@@ -396,15 +404,41 @@ namespace SqlServerStandIn
             {
                 return res;
             }
-            var filters = inputs.Where(p => t.FindColumn(p.Name) != null && !IsWildcard(p)).ToList();
-            Fill(res, t, t.Rows.Where(r => filters.All(p => Equal(t.Get(r, t.FindColumn(p.Name)), p.Value))));
+            var filters = Filters(t, inputs);
+            Fill(res, t, t.Rows.Where(r => filters.All(p => Matches(t, r, p))));
             return res;
         }
 
-        static bool IsWildcard(RpcParam p)
+        /// <summary>
+        /// The parameters that filter rows: each names a column, or a range of columns &lt;Name&gt;Inicio and
+        /// &lt;Name&gt;Fin, and is not a wildcard.
+        /// </summary>
+        static List<RpcParam> Filters(Table t, List<RpcParam> inputs)
+        {
+            return inputs.Where(p => (t.FindColumn(p.Name) != null || IsRange(t, p)) && !IsWildcard(p, !t.EmptyIsValue)).ToList();
+        }
+
+        static bool IsRange(Table t, RpcParam p)
+        {
+            return t.FindColumn(p.Name + "Inicio") != null && t.FindColumn(p.Name + "Fin") != null;
+        }
+
+        static bool Matches(Table t, Dictionary<string, object> row, RpcParam p)
+        {
+            string col = t.FindColumn(p.Name);
+            if (col != null || !IsRange(t, p))
+            {
+                return Equal(t.Get(row, col), p.Value);
+            }
+            object fecha = ToType(p.Value, ColType.DateTime), inicio = ToType(t.Get(row, t.FindColumn(p.Name + "Inicio")), ColType.DateTime),
+                fin = ToType(t.Get(row, t.FindColumn(p.Name + "Fin")), ColType.DateTime);
+            return inicio is DateTime && fin is DateTime && (DateTime)inicio <= (DateTime)fecha && (DateTime)fecha <= (DateTime)fin;
+        }
+
+        static bool IsWildcard(RpcParam p, bool emptyIsAny)
         {
             decimal n;
-            if (p.Value is DBNull || "".Equals(p.Value) || "-1".Equals(p.Value))
+            if (p.Value is DBNull || emptyIsAny && "".Equals(p.Value) || "-1".Equals(p.Value))
             {
                 return true;
             }
@@ -466,7 +500,9 @@ namespace SqlServerStandIn
             {
                 try
                 {
-                    return (DateTime)ToType(a, ColType.DateTime) == (DateTime)ToType(b, ColType.DateTime);
+                    // A date-only text ("2025-01-08") matches any time of that day.
+                    DateTime u = (DateTime)ToType(a, ColType.DateTime), v = (DateTime)ToType(b, ColType.DateTime);
+                    return u == v || ((a as string) ?? (b as string))?.Trim().Length == 10 && u.Date == v.Date;
                 }
                 catch (SqlError)
                 {

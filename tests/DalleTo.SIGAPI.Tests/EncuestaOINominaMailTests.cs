@@ -34,7 +34,8 @@ namespace DalleTo.SIGAPI.Tests
                     { 'CvePeriodo': 7402, 'CveTipoPeriodo': 1, 'Numero': 2, 'Ejercicio': 2025, 'Mes': 1, 'CveEmpresa': 7400 },
                     { 'CvePeriodo': 7403, 'CveTipoPeriodo': 2, 'Numero': 1, 'Ejercicio': 2025, 'Mes': 1, 'CveEmpresa': 7400 } ] },
                 'Nom_PeriodosPorFecha': { 'key': 'CvePeriodo', 'rows': [
-                    { 'CvePeriodo': 7401, 'CveTipoPeriodo': 1, 'Numero': 1, 'FechaInicio': '2025-01-06', 'FechaFin': '2025-01-12', 'Fecha': '2025-01-08', 'CveEmpresa': 7400 } ] },
+                    { 'CvePeriodo': 7401, 'CveTipoPeriodo': 1, 'Numero': 1, 'FechaInicio': '2025-01-06', 'FechaFin': '2025-01-12', 'CveEmpresa': 7400 },
+                    { 'CvePeriodo': 7402, 'CveTipoPeriodo': 1, 'Numero': 2, 'FechaInicio': '2025-01-13', 'FechaFin': '2025-01-19', 'CveEmpresa': 7400 } ] },
                 'Nom_Conceptos': { 'key': 'cveConcepto', 'rows': [
                     { 'cveConcepto': 7401, 'codigo': 'P001', 'concepto': 'Sueldo', 'cveEmpresa': 7400 },
                     { 'cveConcepto': 7402, 'codigo': 'D001', 'concepto': 'IMSS', 'cveEmpresa': 7400 } ] }
@@ -98,7 +99,7 @@ namespace DalleTo.SIGAPI.Tests
             JToken porTipo = await api.Post("Nomina", "GetPeriodos", new { CveEmpresa = 7400, CveTipoPeriodo = 1, Ejercicio = 2025, Mes = -1 });
             Assert.Equal(new[] { 7401, 7402 }, porTipo["Result"].Select(p => (int)p["CvePeriodo"]));
 
-            JToken porFecha = await api.Post("Nomina", "GetPeriodosPorFecha", new { CveEmpresa = 7400, CveTipoPeriodo = 1, Fecha = "2025-01-08" });
+            JToken porFecha = await api.Post("Nomina", "GetPeriodosPorFecha", new { CveEmpresa = 7400, CveTipoPeriodo = 1, Fecha = "2025-01-10" });
             Assert.True((bool)porFecha["IsSuccess"]);
             Assert.Equal(new DateTime(2025, 1, 6), (DateTime)Assert.Single(porFecha["Result"])["FechaInicio"]);
 

@@ -119,6 +119,12 @@ namespace DalleTo.SIGAPI.Tests
             JToken asistencias = (await Result("PersonalAsistenciasGet", new { cvePersonal = 7621, CveEmpresa = 7620 }))["Asistencias"];
             Assert.Equal(new[] { cveAsistencia, cveAsistencia + 2 }, asistencias.Select(a => (long)a["cveAsistencia"]));
             Assert.Equal(5, (int)asistencias[0]["cveActividad"]);
+
+            // Removed by person and day: no key, and the stored time is 00:00 of that day.
+            var baja = new { cvePersonal = 7621, fecha = "2025-03-04", cveUsuario = 1, cveEmpresa = 7620 };
+            Assert.True((bool)await Result("PersonalAsistenciasRemoveFecha", baja));
+            Assert.Equal(new[] { cveAsistencia }, (await Result("PersonalAsistenciasGet", new { cvePersonal = 7621, CveEmpresa = 7620 }))["Asistencias"].Select(a => (long)a["cveAsistencia"]));
+            Assert.Equal("Ocurrió un error al eliminar la asistencia.", (string)(await api.Post("RH", "PersonalAsistenciasRemoveFecha", baja))["Message"]);
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace DalleTo.SIGAPI.Tests
         {
             this.api = api;
             api.Seed((@"{
-                'Sis_Usuarios': { 'key': 'CveUsuario', 'rows': [ { 'CveUsuario': 41, 'Usuario': 'lucia', 'Contraseña': '" + "clave41".Encripta("DES") + @"', 'Nombre': 'Lucia', 'CveEmpresa': 40, 'CvePlataforma': 4, 'Estatus': true } ] },
+                'Sis_Usuarios': { 'key': 'CveUsuario', 'emptyIsValue': true, 'rows': [ { 'CveUsuario': 41, 'Usuario': 'lucia', 'Contraseña': '" + "clave41".Encripta("DES") + @"', 'Nombre': 'Lucia', 'CveEmpresa': 40, 'CvePlataforma': 4, 'Estatus': true } ] },
                 'Sis_Tokens': { 'key': 'CveToken' },
                 'Sis_UsuariosModulos': { 'rows': [ { 'CveModulo': 5, 'Modulo': 'Ventas', 'CveUsuario': 41, 'CveEmpresa': 42, 'CvePlataforma': 8 } ] },
                 'Sis_UsuariosEmpresas': { 'rows': [ { 'CveUsuario': 41, 'CveEmpresa': 40 }, { 'CveUsuario': 41, 'CveEmpresa': 42 } ] },
@@ -46,10 +46,13 @@ namespace DalleTo.SIGAPI.Tests
             Assert.Contains(api.Rows("Sis_Tokens"), t => t["CveToken"].ToString() == (string)login["Result"]["CveToken"] && (string)t["AccessToken"] == (string)login["Result"]["AccessToken"]);
         }
 
-        [Fact]
-        public async Task WrongPasswordIsRefused()
+        [Theory]
+        [InlineData("lucia", "otra")]
+        [InlineData("", "")]
+        [InlineData("", "clave41")]
+        public async Task WrongOrEmptyCredentialsAreRefused(string usuario, string password)
         {
-            JToken login = await api.Post("Usuario", "Login", new { UserName = "lucia", Password = "otra" });
+            JToken login = await api.Post("Usuario", "Login", new { UserName = usuario, Password = password });
 
             Assert.False((bool)login["IsSuccess"]);
             Assert.Equal("Usuario o contraseña incorrectos.", (string)login["Message"]);
