@@ -1,6 +1,7 @@
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -156,6 +157,7 @@ namespace DalleTo.SIGAPI.Tests
         public async Task ModelsWithTheirKeyAddListChangeAndRemove(string add, string get, string up, string remove, string tabla, string clave)
         {
             long id = 7001;
+            JToken dado = null;
             if (add == null)
             {
                 api.Seed(new JObject { [tabla] = new JObject { ["rows"] = new JArray(new JObject { [clave] = id, ["CveEmpresa"] = Empresa }) } }.ToString());
@@ -166,12 +168,16 @@ namespace DalleTo.SIGAPI.Tests
                 Assert.True(Exito(agregado), add);
                 id = api.Rows(tabla).Max(f => Convert.ToInt64(f[clave]));
                 // The new key, where the answer has room for it: Id, an int Result or the model's key.
-                JToken dado = agregado["Id"] ?? agregado["Result"];
+                dado = agregado["Id"] ?? agregado["Result"];
                 dado = dado is JArray lista ? lista[0] : dado;
                 dado = dado is JObject modelo ? Campo(modelo, clave) : dado;
                 Assert.True(dado.Type == JTokenType.Boolean || (long)dado == id, add);
             }
-            Assert.Equal(api.Rows(tabla).Count(f => f["CveEmpresa"].Equals(Empresa)), Filas(await Post(get, new { CveEmpresa = Empresa })).Count);
+            JArray filas = Filas(await Post(get, new { CveEmpresa = Empresa }));
+            Assert.Equal(api.Rows(tabla).Count(f => f["CveEmpresa"].Equals(Empresa)), filas.Count);
+            // Get lists the key; where Add answers only true, the change and removal take it from there.
+            id = dado?.Type == JTokenType.Boolean ? filas.Max(f => (long)Campo(f, clave)) : id;
+            Assert.Contains(filas, f => (long?)Campo(f, clave) == id);
 
             JObject fila = new JObject { [clave] = id, ["CveEmpresa"] = Empresa };
             if (up != null)
@@ -248,6 +254,27 @@ namespace DalleTo.SIGAPI.Tests
 
             Assert.True(leido["IsSuccess"] == null || Exito(leido));
             Assert.Single(Filas(leido));
+        }
+
+        private static readonly JObject Semilla = JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "SqlServer", "seed.json")));
+
+        /// <summary>
+        /// Reads without an Add, over seed.json's row: company 1 lists it with the table's key, company 2 nothing.
+        /// </summary>
+        [Theory]
+        [InlineData("CotizacionesGet", "Agro_Cotizaciones")]
+        [InlineData("ActividadTipoGet", "Agro_ActividadTipo")]
+        [InlineData("NaveInjertoGet", "Agro_NaveInjerto")]
+        [InlineData("ProgramaSiembraGet", "Agro_ProgramaSiembra")]
+        [InlineData("OPCantidad", "Agro_OPCantidad")]
+        [InlineData("ConceptosPrenominaPartidaGet", "Agro_ConceptosPrenominaPartida")]
+        public async Task SeededReadsListCompanyOnesRowWithItsKey(string metodo, string tabla)
+        {
+            api.Seed(new JObject { [tabla] = Semilla[tabla] }.ToString());
+
+            JToken fila = Assert.Single(Filas(await Post(metodo, new { CveEmpresa = 1 })));
+            Assert.Equal(1, (int)Campo(fila, (string)Semilla[tabla]["key"]));
+            Assert.Empty(Filas(await Post(metodo, new { CveEmpresa = 2 })));
         }
 
         /// <summary>

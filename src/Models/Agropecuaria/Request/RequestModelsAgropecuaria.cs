@@ -49,14 +49,20 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 
     public class RequestActividadTipo
     {
+        public int CveActividadTipo { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class RequestCantidadOP
     {
+        public int CveOrdenProduccion { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class RequestCotizacion
     {
+        public int CveCotizacion { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class RequestDesarrolloAgronomico
@@ -127,5 +133,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Request
 
     public class RequestProgramaSiembra
     {
+        public int CveProgramaSiembra { get; set; }
+        public int CveEmpresa { get; set; }
     }
 }

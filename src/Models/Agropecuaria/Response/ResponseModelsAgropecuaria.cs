@@ -45,13 +45,15 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
 
     public class ConceptosPrenominaPartidaGetModel
     {
+        public int CveConceptoPrenominaPartida { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class Conceptos_Response : Request.Conceptos_Request
     {
     }
 
-    public class CostosIndirectosResponse
+    public class CostosIndirectosResponse : Request.CostosIndirectosRequest
     {
     }
 
@@ -67,11 +69,11 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
         public int CveEmpresa { get; set; }
     }
 
-    public class CultivoCuadroCosechaGETResponse
+    public class CultivoCuadroCosechaGETResponse : Request.CultivoCuadroCosechaGETRequest
     {
     }
 
-    public class CultivoCuadroEmpaqueGETResponse
+    public class CultivoCuadroEmpaqueGETResponse : Request.CultivoCuadroCosechaGETRequest
     {
     }
 
@@ -89,7 +91,7 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class Departamento_Response
+    public class Departamento_Response : Request.Departamento_Request
     {
     }
 
@@ -97,19 +99,21 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
     {
     }
 
-    public class GetMovtosinventarioResponse
+    public class GetMovtosinventarioResponse : Request.GetMovtosinventarioRequest
     {
     }
 
     public class NaveModel
     {
+        public int CveNave { get; set; }
+        public int CveEmpresa { get; set; }
     }
 
     public class OrigenCultivo_Response : Request.OrigenCultivo_Request
     {
     }
 
-    public class Origen_Response
+    public class Origen_Response : Request.Origen_Request
     {
     }
 
@@ -143,55 +147,55 @@ namespace DalleTo.SIGAPI.Models.Agropecuaria.Response
         public int CveEmpresa { get; set; }
     }
 
-    public class ResponseActividadTipo
+    public class ResponseActividadTipo : Request.RequestActividadTipo
     {
     }
 
-    public class ResponseCantidadOP
+    public class ResponseCantidadOP : Request.RequestCantidadOP
     {
     }
 
-    public class ResponseCotizacion
+    public class ResponseCotizacion : Request.RequestCotizacion
     {
     }
 
-    public class ResponseDesarrolloAgronomico
+    public class ResponseDesarrolloAgronomico : Request.RequestDesarrolloAgronomico
     {
     }
 
-    public class ResponseEntregaDetalleOP
+    public class ResponseEntregaDetalleOP : Request.RequestEntregaDetalleOP
     {
     }
 
-    public class ResponseEntregaOP
+    public class ResponseEntregaOP : Request.RequestEntregaOP
     {
     }
 
-    public class ResponseFotoOP
+    public class ResponseFotoOP : Request.RequestFotoOP
     {
     }
 
-    public class ResponseInjertoOP
+    public class ResponseInjertoOP : Request.RequestInjertoOP
     {
     }
 
-    public class ResponseMermaOP
+    public class ResponseMermaOP : Request.RequestMermaOP
     {
     }
 
-    public class ResponseOrdenProduccionBitacora
+    public class ResponseOrdenProduccionBitacora : Request.RequestOrdenProduccionBitacora
     {
     }
 
-    public class ResponsePlagaOP
+    public class ResponsePlagaOP : Request.RequestPlagaOP
     {
     }
 
-    public class ResponsePrograma
+    public class ResponsePrograma : Request.RequestPrograma
     {
     }
 
-    public class ResponseProgramaSiembra
+    public class ResponseProgramaSiembra : Request.RequestProgramaSiembra
     {
     }
 }
