@@ -293,6 +293,7 @@ namespace DalleTo.SIGAPI.Data
             {
                 result = null;
             }
+            CloseConnection();
             return result;
         }
 
@@ -315,6 +316,7 @@ namespace DalleTo.SIGAPI.Data
             {
                 result = null;
             }
+            CloseConnection();
             return result;
         }
 
@@ -341,6 +343,7 @@ namespace DalleTo.SIGAPI.Data
             {
                 result = null;
             }
+            CloseConnection();
             return result;
         }
         public List<ModulosUsuariosSIG> getModulosUsuariosSIG(int cveUsuario, int CveEmpresa)
@@ -366,6 +369,7 @@ namespace DalleTo.SIGAPI.Data
             {
                 result = null;
             }
+            CloseConnection();
             return result;
         }
 
