@@ -22,6 +22,7 @@ namespace DalleTo.SIGAPI.Models.CRM.Request
             this.CveEmpresa = CveEmpresa;
             this.CveContacto = CveContacto;
             this.CveTipoContacto = CveTipoContacto;
+            this.TipoContacto = TipoContacto;
             this.TelExt = TelExt;
             this.CveContactoSuperior = cveContactoSuperior;
 
