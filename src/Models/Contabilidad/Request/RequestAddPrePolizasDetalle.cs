@@ -203,7 +203,7 @@ namespace DalleTo.SIGAPI.Models.Contabilidad.Request
             this.CvePersonal = CvePersonal;
             this.CveMovimientoAlmacen = CveMovimientoAlmacen;
             this.CveActivoFijo = CveActivoFijo;
-            this.CveAcreedor = CveAcreedor;
+            this.CveAcreedor = -1;
             this.CveColectiva = CveColectiva;
             this.CveCreditoDetalle = CveCreditoDetalle;
             this.CveOC = CveOC;
