@@ -300,7 +300,7 @@ namespace DalleTo.SIGAPI.Tests
         {
             api.Seed(@"{
                 'Agro_EmbarqueManifiestoXML': { 'key': 'cveEmbarqueManifiesto', 'rows': [
-                    { 'cveEmbarqueManifiesto': 7101, 'cveSubProyecto': 11881, 'subProyecto': 'Campo 7', 'codigoEmpacador': 10, 'camPlaca': 'ABC-1', 'temperatura': 34, 'fecha': '2024-06-03', 'fechaIng': '2024-06-03 07:30', 'cveEmpresa': 7001 },
+                    { 'cveEmbarqueManifiesto': 7101, 'cveSubProyecto': 11881, 'subProyecto': 'Campo 7', 'codigoEmpacador': 10, 'camPlaca': 'ABC-1', 'rem1Placa': 'CAJA+7', 'temperatura': 34, 'fecha': '2024-06-03', 'fechaIng': '2024-06-03 07:30', 'cveEmpresa': 7001 },
                     { 'cveEmbarqueManifiesto': 7102, 'cveSubProyecto': 5, 'subProyecto': 'Campo 5', 'codigoEmpacador': 11, 'camPlaca': 'XYZ-2', 'temperatura': 33, 'fecha': '2024-06-04', 'fechaIng': '2024-06-04 08:15', 'cveEmpresa': 7001 } ] },
                 'Agro_Pallet': { 'key': 'cvePallet', 'rows': [
                     { 'cvePallet': 7201, 'cveEmbarqueManifiesto': 7101, 'cveSubProyecto': 11881, 'codigo': 'P-1', 'peso': '900.4', 'tipoTarima': 'Roja', 'cuadro': 'C-7', 'precio': 0, 'precioUnidad': 0, 'noPallets': 0, 'estatus': false, 'fecha': '2024-06-03', 'cveEmpresa': 7001 },
@@ -311,6 +311,7 @@ namespace DalleTo.SIGAPI.Tests
             XElement manifiesto = Assert.Single(dia.Elements("Manifiesto"));
             Assert.Equal("7101", manifiesto.Element("ID").Value);
             Assert.Equal("ABC-1", manifiesto.Element("Carro").Value);
+            Assert.Equal("CAJA+7", manifiesto.Element("PlacaCaja").Value);
             Assert.Equal("07:30", manifiesto.Element("HoraDeEmb").Value);
             XElement palleta = Assert.Single(manifiesto.Elements("Palleta"));
             Assert.Equal("01", palleta.Element("PreFix").Value);

@@ -122,10 +122,9 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             }
             xdoc.Add(datos);
 
-            // UrlDecode runs over the whole serialized document, so every '+' in any field value
-            // becomes a space and every %xx sequence is turned into its character before the XML
-            // is returned.
-            result.Result = System.Web.HttpUtility.UrlDecode(xdoc.ToString());
+            // The serialized document is returned as is, so field values keep their characters
+            // exactly as written and escaped by the XML serializer.
+            result.Result = xdoc.ToString();
             if (result.Result == null) {
                 result.Message = "Ocurrio un error al obtener el catalogo de manifiesto";
                 result.IsSuccess = false;
