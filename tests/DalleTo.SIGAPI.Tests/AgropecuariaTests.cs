@@ -402,18 +402,18 @@ namespace DalleTo.SIGAPI.Tests
         [InlineData("ActividadesRemove", "Agro_Actividad", "cveActividad")]
         [InlineData("AsistenciasRemove", "Agro_Asistencia", "cveAsistencia")]
         [InlineData("CicloRemove", "Agro_Ciclo", "cveCiclo")]
-        public async Task TheThreeRemovesReadTheRepositorysTrueAsFailure(string metodo, string tabla, string clave)
+        public async Task TheThreeRemovesReportWhetherTheRowWasRemoved(string metodo, string tabla, string clave)
         {
             api.Seed(new JObject { [tabla] = new JObject { ["key"] = clave, ["rows"] = new JArray(new JObject { [clave] = 7601, ["cveEmpresa"] = Empresa }) } }.ToString());
 
             JToken quitado = await Post(metodo, new JObject { [clave] = 7601, ["cveEmpresa"] = Empresa });
             Assert.True(Exito(quitado));
-            Assert.False((bool)quitado["Result"]);
+            Assert.True((bool)quitado["Result"]);
             Assert.Null(Fila(tabla, clave, 7601));
 
             JToken ausente = await Post(metodo, new JObject { [clave] = 7601, ["cveEmpresa"] = Empresa });
             Assert.False(Exito(ausente));
-            Assert.True((bool)ausente["Result"]);
+            Assert.False((bool)ausente["Result"]);
             Assert.Equal("Ocurrio un error al", (string)ausente["Message"]);
         }
     }

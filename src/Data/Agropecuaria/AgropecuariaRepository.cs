@@ -218,19 +218,16 @@ namespace DalleTo.SIGAPI.Data.Agropecuaria
             return result;
         }
 
-        /// <summary>
-        /// True when nothing was removed: the service reads true as the failure.
-        /// </summary>
         public bool ActividadesRemove(ActividadRemove act)
         {
-            bool result = true;
+            bool result = false;
             try
             {
                 DataCommand("PA_Agro_ActividadRemove", CommandType.StoredProcedure);
                 AddModel(act);
                 if (StartConnection())
                 {
-                    result = DbQuery.ExecuteNonQuery() <= 0;
+                    result = DbQuery.ExecuteNonQuery() > 0;
                 }
             }
             catch (Exception ex)
@@ -301,19 +298,16 @@ namespace DalleTo.SIGAPI.Data.Agropecuaria
             return result;
         }
 
-        /// <summary>
-        /// True when nothing was removed, as ActividadesRemove.
-        /// </summary>
         public bool AsistenciasRemove(AsistenciaRemove asis)
         {
-            bool result = true;
+            bool result = false;
             try
             {
                 DataCommand("PA_Agro_AsistenciaRemove", CommandType.StoredProcedure);
                 AddModel(asis);
                 if (StartConnection())
                 {
-                    result = DbQuery.ExecuteNonQuery() <= 0;
+                    result = DbQuery.ExecuteNonQuery() > 0;
                 }
             }
             catch (Exception ex)
@@ -594,19 +588,16 @@ namespace DalleTo.SIGAPI.Data.Agropecuaria
             return result;
         }
 
-        /// <summary>
-        /// True when nothing was removed, as ActividadesRemove.
-        /// </summary>
         public bool CicloRemove(CicloRemove ciclo)
         {
-            bool result = true;
+            bool result = false;
             try
             {
                 DataCommand("PA_Agro_CicloRemove", CommandType.StoredProcedure);
                 AddModel(ciclo);
                 if (StartConnection())
                 {
-                    result = DbQuery.ExecuteNonQuery() <= 0;
+                    result = DbQuery.ExecuteNonQuery() > 0;
                 }
             }
             catch (Exception ex)

@@ -222,7 +222,7 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
         {
             ResponseModel<bool> response_model = new ResponseModel<bool>();
             response_model.Result = _repository.ActividadesRemove(act);
-            if (response_model.Result)
+            if (!response_model.Result)
             {
                 response_model.Message = "Ocurrio un error al";
                 response_model.IsSuccess = false;
@@ -295,7 +295,7 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
         {
             ResponseModel<bool> response_model = new ResponseModel<bool>();
             response_model.Result = _repository.AsistenciasRemove(asis);
-            if (response_model.Result)
+            if (!response_model.Result)
             {
                 response_model.Message = "Ocurrio un error al";
                 response_model.IsSuccess = false;
@@ -458,7 +458,7 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
         {
             ResponseModel<bool> response_model = new ResponseModel<bool>();
             response_model.Result = _repository.CicloRemove(ciclo);
-            if (response_model.Result)
+            if (!response_model.Result)
             {
                 response_model.Message = "Ocurrio un error al";
                 response_model.IsSuccess = false;
