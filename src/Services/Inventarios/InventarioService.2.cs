@@ -149,8 +149,8 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                         foreach (var item in requestEntregaAlmacenAdd.ListConcepto)
                         {
                             var caducidad = item.AplicaCaducidad ? item.FechaCaducidad : new DateTime(1900, 1, 1);
-                            lote = item.AplicaLote && !string.IsNullOrEmpty(item.Lote) ? item.Lote : "-1";
-                            serie = item.AplicaSerie && !string.IsNullOrEmpty(item.Serie) ? item.Serie : "-1";
+                            lote = item.AplicaLote && !string.IsNullOrEmpty(item.Lote) ? System.Security.SecurityElement.Escape(item.Lote) : "-1";
+                            serie = item.AplicaSerie && !string.IsNullOrEmpty(item.Serie) ? System.Security.SecurityElement.Escape(item.Serie) : "-1";
                             cveSeccion = item.AplicaSeccion && item.CveSeccionAlmacen > 0 ? item.CveSeccionAlmacen : -1;
                             requestXml.AppendFormat("<concepto CvePS=\"{0}\" CveUM=\"{1}\" Cantidad= \"{2}\" CveSeccionAlmacen=\"{3}\" Serie=\"{4}\" Lote=\"{5}\" FechaCaducidad=\"{6}\"></concepto>"
                                 , item.CvePS, item.CveUM, item.CantidadAEntregar, cveSeccion, serie, lote, caducidad.ToString("yyyy/MM/dd"));
@@ -882,7 +882,7 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                             {
                                 var requestInv_MovimientosDetalleGet =
                                     new RequestInv_MovimientosDetalleGet(
-                                        cveMovimientoDevolucion.ToEntero(),
+                                        itemMov.CveMovimiento.ToEntero(),
                                         requestEntregaAlmacenAdd.CveEmpresa.ToEntero(),
                                         -1, -1);
                                 foreach (var itemMovimientoDetalle in _repositoryInventario.GetMovimientosDetalle(requestInv_MovimientosDetalleGet))
@@ -1341,7 +1341,7 @@ namespace DalleTo.SIGAPI.Services.Inventarios
 
                         if (!ok)
                         {
-                            foreach (DataRow dr in tblAlmacenesPor.Rows)
+                            foreach (DataRow dr in tblAlmacenesPor.Select("CveTipoAlmacen IS NULL"))
                             {
                                 CveMovimientoEntradaSalidaVirtual = dr["CveMovimientoSalida"].ToString().ToEntero();
                                 var requestMovimientoAlmacenAdd =
@@ -1593,7 +1593,7 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                             ok = true;
                             sbText.AppendFormat("No se tienen productos para el almacen virtual.");
                         }
-                        else if (responseMovimientosDetalleVirtualGets.Count > 0 & remisionando)
+                        else if (responseMovimientosDetalleVirtualGets.Count == 0 & remisionando)
                         {
                             ok = true;
                             sbText.AppendFormat("No se tienen productos para el almacen virtual.");
