@@ -170,10 +170,11 @@ namespace DalleTo.SIGAPI.Tests
                     cveOCPallet = 8151, cveOrdendeCorte = 8121, cveDestino = 1, cveEmpresa = 8121, cveUsuario = 8121,
                     materialEmpaque = new[]
                     {
-                        new { cvePS = 8131, cveUM = 1, cveTipo = 2, precio = 2.5m, cantidad = 10m },
                         new { cvePS = 8132, cveUM = 1, cveTipo = 3, precio = 0m, cantidad = 20m },
+                        new { cvePS = 8131, cveUM = 1, cveTipo = 2, precio = 2.5m, cantidad = 10m },
                         new { cvePS = 8133, cveUM = 1, cveTipo = 10, precio = 0m, cantidad = 40m },
                         new { cvePS = 8134, cveUM = 1, cveTipo = 11, precio = 0m, cantidad = 40m },
+                        new { cvePS = 8135, cveUM = 1, cveTipo = 11, precio = 0m, cantidad = 10m },
                         new { cvePS = 8132, cveUM = 1, cveTipo = 1, precio = 1.5m, cantidad = 4m }
                     }
                 },
@@ -194,6 +195,10 @@ namespace DalleTo.SIGAPI.Tests
             Assert.Contains(api.Rows("Con_PrePolizasDetalle"), r => Equals(r["CvePrePoliza"], prePoliza["CvePrePoliza"])
                 && (bool)r["TipoMovimiento"] && Convert.ToDecimal(r["Importe"]) == 25m
                 && Convert.ToInt32(r["CveClasificacion"]) == 8141 && Convert.ToInt32(r["CveSubProyecto"]) == 8123);
+            // The new product's lines share its value by their quantities, whatever the number of products.
+            var entradaPT = Assert.Single(api.Rows("Con_PrePolizasDetalle"), r => Equals(r["CveMovimientoAlmacen"], movimientos[2]["CveMovimiento"]));
+            Assert.Equal(Convert.ToDecimal(entradaPT["Importe"]), api.Rows("Inv_MovimientosDetalle")
+                .Where(r => Equals(r["CveMovimiento"], movimientos[2]["CveMovimiento"])).Sum(r => Convert.ToDecimal(r["Cantidad"]) * Convert.ToDecimal(r["PU"])));
         }
 
         [Fact]

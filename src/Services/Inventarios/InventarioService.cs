@@ -329,7 +329,7 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                             CodigoBarras = "-1",
                             CveCompuesto = -1,
                             CveEmpresa = cveEmpresa,
-                            CvePS = lstMaterialEmpaqueMP.First().cvePS,
+                            CvePS = lstMaterialEmpaqueMP.First(x => x.cveTipo == 2 && x.cantidad > 0).cvePS,
                             CveSubProyecto = -1,
                             CveTipoPS = -1,
                             EsPaquete = -1,
@@ -339,8 +339,8 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                             SATClavePS = "-1",
                             TopSelect = -1
                         };
-                        // The lookup uses the cvePS of the first entry in the whole request list,
-                        // whatever its type. cveclasificacion stays 0 when this returns nothing or
+                        // The lookup uses the cvePS of the first type-2 line with a positive
+                        // quantity. cveclasificacion stays 0 when this returns nothing or
                         // when totalSalidaMateriaEmpaque is 0.
                         List<ResponseProductosServicios> paq = _repositoryProductosServicios.GetPS(requestPS);
 
@@ -483,11 +483,11 @@ namespace DalleTo.SIGAPI.Services.Inventarios
                                 var cveMCE = E.CvePS;
                                 var cantidadmcE = E.Cantidad;
 
-                                // Each type-11 group divides the whole value by its own quantity:
-                                // a value of 2000 over a group of 40 gives 50 per unit. Group
-                                // quantities are sums of positive amounts, so the divisor is never
+                                // Each type-11 group is costed at the whole value divided by the total
+                                // type-11 quantity: a value of 2000 over a total of 40 gives 50 per
+                                // unit. The total is a sum of positive amounts, so the divisor is never
                                 // zero.
-                                var costoMCE = value / cantidadmcE;
+                                var costoMCE = value / cantidadMaterial;
 
                                 var concepto = new RequestMovimientoDetalleAdd(
                                     cveMovtoEntradaPT,
