@@ -301,15 +301,15 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EnvaseModel> EnvaseAdd(EnvaseModel tipotarima) {
+        public ResponseModel<EnvaseModel> EnvaseAdd(EnvaseModel envase) {
             ResponseModel<EnvaseModel> result = new ResponseModel<EnvaseModel>();
 
             // The repository returns a key, and any value of zero or below is treated as failure.
             // The returned key overwrites CveEnvase on the caller's model, which is then echoed
             // back as Result.
-            tipotarima.CveEnvase = _repository.EnvaseAdd(tipotarima);
-            if (tipotarima.CveEnvase > 0) {
-                result.Result = tipotarima;
+            envase.CveEnvase = _repository.EnvaseAdd(envase);
+            if (envase.CveEnvase > 0) {
+                result.Result = envase;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -319,14 +319,14 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EnvaseModel> EnvaseUP(EnvaseModel tipotarima) {
+        public ResponseModel<EnvaseModel> EnvaseUP(EnvaseModel envase) {
             ResponseModel<EnvaseModel> result = new ResponseModel<EnvaseModel>();
 
             // As in EnvaseAdd, the returned key overwrites CveEnvase, so a failed update leaves
             // the caller's model holding the failure value.
-            tipotarima.CveEnvase = _repository.EnvaseUp(tipotarima);
-            if (tipotarima.CveEnvase > 0) {
-                result.Result = tipotarima;
+            envase.CveEnvase = _repository.EnvaseUp(envase);
+            if (envase.CveEnvase > 0) {
+                result.Result = envase;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -336,14 +336,14 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EnvaseModel> EnvaseRemove(EnvaseModel tipotarima) {
+        public ResponseModel<EnvaseModel> EnvaseRemove(EnvaseModel envase) {
             ResponseModel<EnvaseModel> result = new ResponseModel<EnvaseModel>();
 
             // The removal result is written into CveEnvase. A positive value counts as success,
             // and the model is returned.
-            tipotarima.CveEnvase = _repository.EnvaseRemove(tipotarima);
-            if (tipotarima.CveEnvase > 0) {
-                result.Result = tipotarima;
+            envase.CveEnvase = _repository.EnvaseRemove(envase);
+            if (envase.CveEnvase > 0) {
+                result.Result = envase;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -368,14 +368,14 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EtiquetaModel> EtiquetaAdd(EtiquetaModel tipotarima) {
+        public ResponseModel<EtiquetaModel> EtiquetaAdd(EtiquetaModel etiqueta) {
             ResponseModel<EtiquetaModel> result = new ResponseModel<EtiquetaModel>();
 
             // A positive returned key is success, and it replaces CveEtiqueta on the model that is
             // sent back.
-            tipotarima.CveEtiqueta = _repository.EtiquetaAdd(tipotarima);
-            if (tipotarima.CveEtiqueta > 0) {
-                result.Result = tipotarima;
+            etiqueta.CveEtiqueta = _repository.EtiquetaAdd(etiqueta);
+            if (etiqueta.CveEtiqueta > 0) {
+                result.Result = etiqueta;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -385,13 +385,13 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EtiquetaModel> EtiquetaUP(EtiquetaModel tipotarima) {
+        public ResponseModel<EtiquetaModel> EtiquetaUP(EtiquetaModel etiqueta) {
             ResponseModel<EtiquetaModel> result = new ResponseModel<EtiquetaModel>();
 
             // The update result replaces CveEtiqueta even when it signals failure.
-            tipotarima.CveEtiqueta = _repository.EtiquetaUp(tipotarima);
-            if (tipotarima.CveEtiqueta > 0) {
-                result.Result = tipotarima;
+            etiqueta.CveEtiqueta = _repository.EtiquetaUp(etiqueta);
+            if (etiqueta.CveEtiqueta > 0) {
+                result.Result = etiqueta;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -401,13 +401,13 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<EtiquetaModel> EtiquetaRemove(EtiquetaModel tipotarima) {
+        public ResponseModel<EtiquetaModel> EtiquetaRemove(EtiquetaModel etiqueta) {
             ResponseModel<EtiquetaModel> result = new ResponseModel<EtiquetaModel>();
 
             // The removal result replaces CveEtiqueta, and only a positive value is success.
-            tipotarima.CveEtiqueta = _repository.EtiquetaRemove(tipotarima);
-            if (tipotarima.CveEtiqueta > 0) {
-                result.Result = tipotarima;
+            etiqueta.CveEtiqueta = _repository.EtiquetaRemove(etiqueta);
+            if (etiqueta.CveEtiqueta > 0) {
+                result.Result = etiqueta;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -465,14 +465,14 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<TamañoModel> TamañoAdd(TamañoModel tipotarima) {
+        public ResponseModel<TamañoModel> TamañoAdd(TamañoModel tamaño) {
             ResponseModel<TamañoModel> result = new ResponseModel<TamañoModel>();
 
             // A positive returned key is success, and it replaces CveTamaño on the model that is
             // sent back.
-            tipotarima.CveTamaño = _repository.TamañoAdd(tipotarima);
-            if (tipotarima.CveTamaño > 0) {
-                result.Result = tipotarima;
+            tamaño.CveTamaño = _repository.TamañoAdd(tamaño);
+            if (tamaño.CveTamaño > 0) {
+                result.Result = tamaño;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -482,13 +482,13 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<TamañoModel> TamañoUP(TamañoModel tipotarima) {
+        public ResponseModel<TamañoModel> TamañoUP(TamañoModel tamaño) {
             ResponseModel<TamañoModel> result = new ResponseModel<TamañoModel>();
 
             // The update result replaces CveTamaño even when it signals failure.
-            tipotarima.CveTamaño = _repository.TamañoUp(tipotarima);
-            if (tipotarima.CveTamaño > 0) {
-                result.Result = tipotarima;
+            tamaño.CveTamaño = _repository.TamañoUp(tamaño);
+            if (tamaño.CveTamaño > 0) {
+                result.Result = tamaño;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {
@@ -498,14 +498,14 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
             return result;
         }
 
-        public ResponseModel<TamañoModel> TamañoRemove(TamañoModel tipotarima) {
+        public ResponseModel<TamañoModel> TamañoRemove(TamañoModel tamaño) {
             ResponseModel<TamañoModel> result = new ResponseModel<TamañoModel>();
 
             // Only the size key and company key reach the repository. The returned value replaces
             // CveTamaño and must be positive for success.
-            tipotarima.CveTamaño = _repository.TamañoRemove(tipotarima.CveTamaño,tipotarima.CveEmpresa);
-            if (tipotarima.CveTamaño > 0) {
-                result.Result = tipotarima;
+            tamaño.CveTamaño = _repository.TamañoRemove(tamaño.CveTamaño,tamaño.CveEmpresa);
+            if (tamaño.CveTamaño > 0) {
+                result.Result = tamaño;
                 result.Message = "";
                 result.IsSuccess = true;
             } else {

@@ -596,18 +596,18 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
         /// <summary>
         /// Envase writes return the model, unlike pallet writes.
         /// </summary>
-        ResponseModel<EnvaseModel> EnvaseRemove(EnvaseModel tipotarima);
-        ResponseModel<EnvaseModel> EnvaseUP(EnvaseModel tipotarima);
-        ResponseModel<EnvaseModel> EnvaseAdd(EnvaseModel tipotarima);
+        ResponseModel<EnvaseModel> EnvaseRemove(EnvaseModel envase);
+        ResponseModel<EnvaseModel> EnvaseUP(EnvaseModel envase);
+        ResponseModel<EnvaseModel> EnvaseAdd(EnvaseModel envase);
         //ENVASE FIN
         //ETIQUETA INICIO
         ResponseModel<List<EtiquetaModel>> EtiquetaGet(EtiquetaModel cuadro);
         /// <summary>
         /// Etiqueta, Tamaño and Tipotarima writes also return the model they were given.
         /// </summary>
-        ResponseModel<EtiquetaModel> EtiquetaAdd(EtiquetaModel tipotarima);
-        ResponseModel<EtiquetaModel> EtiquetaUP(EtiquetaModel tipotarima);
-        ResponseModel<EtiquetaModel> EtiquetaRemove(EtiquetaModel tipotarima);
+        ResponseModel<EtiquetaModel> EtiquetaAdd(EtiquetaModel etiqueta);
+        ResponseModel<EtiquetaModel> EtiquetaUP(EtiquetaModel etiqueta);
+        ResponseModel<EtiquetaModel> EtiquetaRemove(EtiquetaModel etiqueta);
         //ETIQUETA FIN
         ResponseModel<List<EtiquetasporTarimaModel>> EtiquetasporTarimaGet(EtiquetasporTarimaModel cuadro);
         //FORMATOIMPRESION INICIO
@@ -619,9 +619,9 @@ namespace DalleTo.SIGAPI.Services.Agropecuaria
         /// The Tamaño identifiers contain ñ, which C# accepts as a letter. Callers must spell it
         /// exactly, and the file encoding has to keep the character intact.
         /// </summary>
-        ResponseModel<TamañoModel> TamañoAdd(TamañoModel tipotarima);
-        ResponseModel<TamañoModel> TamañoUP(TamañoModel tipotarima);
-        ResponseModel<TamañoModel> TamañoRemove(TamañoModel tipotarima);
+        ResponseModel<TamañoModel> TamañoAdd(TamañoModel tamaño);
+        ResponseModel<TamañoModel> TamañoUP(TamañoModel tamaño);
+        ResponseModel<TamañoModel> TamañoRemove(TamañoModel tamaño);
         //TAMAÑO FIN
         //TIPOTARIMA INICIO
         ResponseModel<List<TipoTarimaModel>> TipotarimaGet(TipoTarimaModel cuadro);
