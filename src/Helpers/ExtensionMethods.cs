@@ -498,9 +498,9 @@ namespace DalleTo.SIGAPI.Helpers
             var decimalPart = Convert.ToInt32(Math.Round((numberAsString - intpart) * 100, 2));
 
             if (decimalPart > 0)
-                DecimalPorcentaje = string.Format(" {0} {1:0,0} /100 {2}", CveMoneda == 1 ? "PESOS" : "DOLARES", decimalPart, DescripcionMoneda);
+                DecimalPorcentaje = string.Format(" {0} {1:0,0} /100 {2}", CveMoneda == 1 ? "PESOS" : CveMoneda == (int)Monedas.EUROS ? "EUROS" : "DOLARES", decimalPart, DescripcionMoneda);
             else
-                DecimalPorcentaje = string.Format(" {0} {1:0,0} /100 {2}", CveMoneda == 1 ? "PESOS" : "DOLARES", decimalPart, DescripcionMoneda);
+                DecimalPorcentaje = string.Format(" {0} {1:0,0} /100 {2}", CveMoneda == 1 ? "PESOS" : CveMoneda == (int)Monedas.EUROS ? "EUROS" : "DOLARES", decimalPart, DescripcionMoneda);
 
             return NumeroALetras(Convert.ToDouble(intpart)) + DecimalPorcentaje;
         }

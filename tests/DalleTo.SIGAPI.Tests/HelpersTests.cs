@@ -23,6 +23,7 @@ namespace DalleTo.SIGAPI.Tests
         {
             Assert.Equal("MIL DOSCIENTOS TREINTA Y CUATRO PESOS 56 /100 M.N.", 1234.56m.NumeroALetras());
             Assert.Equal("UN MILLON DOLARES 00 /100 USD", 1000000m.NumeroALetras(2));
+            Assert.Equal("CIENTO DIECISEIS EUROS 00 /100 EUR", 116m.NumeroALetras(3));
             Assert.Equal("UN MIL DOSCIENTOS TREINTA Y CUATRO PESOS 56/100 M.N.", 1234.56m.Texto2Letras());
             Assert.Equal("DOS MILLONES QUINIENTOS MIL DÓLARES 75/100 USD", 2500000.75m.Texto2Letras(2));
             Assert.Equal("CIENTO DIECISEIS EURO 00/100 EUR", 116m.Texto2Letras(3));

@@ -52,7 +52,7 @@ namespace DalleTo.SIGAPI.Models.Bancos.Request
         public string Moneda2 { get; set; }
         public string Agrupador { get; set; }
         public string DiasPago { get; set; }
-        public long TipoCambio { get; set; }
+        public decimal TipoCambio { get; set; }
         public string TipoDocto { get; set; }
         public DateTime Fecha { get; set; }
         public long CveCliente { get; set; }

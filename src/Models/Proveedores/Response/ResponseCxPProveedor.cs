@@ -24,7 +24,7 @@ namespace DalleTo.SIGAPI.Models.Proveedores.Response
         public string UUID { get; set; }
         public long CveFactura { get; set; }
 
-        public long RFC { get; set; }
+        public string RFC { get; set; }
         public long CveTipoConcepto { get; set; }
         public decimal Original { get; set; }
         public decimal SubTotal { get; set; }
